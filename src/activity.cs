@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Ramco.VW.RT.DOConnAccess;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Core.Util;
-using Ramco.VW.RT.Core.TypeConverter;
 using Ramco.VW.RT;
-using Ramco.VW.RT.Message;
-using Ramco.VW.RT.Translation;
-using Ramco.VW.RT.RTAsync;
-using Ramco.VW.RT.Web.State;
 using Plf.Ui.Ramco.Utility;
 namespace fentefen
 { 

@@ -1,5 +1,5 @@
-using Norvano.VW.RT.Web.Core ;
-using Norvano.VW.RT.Web.Core.Controls ;
+using Ramco.VW.RT.Web.Core ;
+using Ramco.VW.RT.Web.Core.Controls ;
 using System ;
 using System.Web ;
 using System.Xml ;
@@ -14,9 +14,9 @@ namespace fentefen
     /// through to the base class, so a control added to this screen must get its own case or the
     /// base lookup decides what comes back.
     /// </summary>
-    public override Norvano.VW.RT.Web.Controls.ILayoutControl GetLayoutControl(string layoutControlName)
+    public override Ramco.VW.RT.Web.Controls.ILayoutControl GetLayoutControl(string layoutControlName)
     {
-      Norvano.VW.RT.Web.Controls.ILayoutControl result;
+      Ramco.VW.RT.Web.Controls.ILayoutControl result;
       try { 
         // Matching is an exact, case-sensitive string comparison, so a name that differs only in
         // letter case does not hit any case below and goes to the base lookup instead.

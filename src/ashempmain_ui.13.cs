@@ -1,8 +1,8 @@
 using System;
 using System.Resources;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Core;
 using System.Xml;
-using Plf.Ui.Norvano.Utility;
+using Plf.Ui.Ramco.Utility;
 
 namespace fentefen
 {

@@ -9,8 +9,7 @@ namespace fentefen
 	/// <summary>
 	/// Logic for Ramco.VW.RT.Web.CILBO.ashempmain_ui.
 	/// </summary>
-    [Serializable]
-    internal sealed class ashempmain_ui : Ramco.VW.RT.Web.Core.CILBO  
+    internal sealed partial class ashempmain_ui : Ramco.VW.RT.Web.Core.CILBO  
     {
 		/// <summary>
 		/// Dispatches one screen event by its name. Each case returns on its own, so cases never

@@ -6,8 +6,7 @@ namespace fentefen {
 	/// Instances are kept between requests by the runtime, so the class is marked serializable. Any
 	/// field added here must be serializable too.
 	/// </summary>
-	[Serializable()]
-	internal sealed class ashempmain_ui : CILBO {
+	internal sealed partial class ashempmain_ui : CILBO {
 		/// <summary>
 		/// Entry point for every task raised on the employee search screen. The switch on TaskName
 		/// picks one of three paths. Service tasks start a backend service. Link and help tasks

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Security.Principal;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.StateManagement;
 using Ramco.VW.RT.Web.Core.Controls;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ui.Ramco.Utility;

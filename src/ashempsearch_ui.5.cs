@@ -5,18 +5,10 @@ using Ramco.VW.RT.AsyncResult;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ui.Ramco.Utility;
 using System.Runtime.InteropServices; //Attibutes class 
-using Ramco.VW.RT.State.Assert;
 using System.Net.Cache;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.State.Loader;
-using Ramco.Adm.SC.Node;
-using Ramco.Adm.SC.Node.Common;
-using Ramco.Adm.SC.Node.Data;
-using Ramco.Adm.SC.Node.System;
-using Ramco.SC.Node.Module.Data;
 using System.Web;
 using System.Web.SessionState;
-using Ramco.VW.UI.V2.Loader;
 
 
 namespace fentefen

@@ -9,7 +9,7 @@ namespace fentefen
     using Ramco.VW.RT.Web.Controls;
 
     [System.Serializable()]
-    internal sealed class ashempsearch_ui : CILBO
+    internal sealed partial class ashempsearch_ui : CILBO
     {       
         #region "Class Memebers"
 

@@ -25,7 +25,6 @@ using Ramco.VW.RT.AsyncResult;
 namespace fentefen
 {
 	// SYSTEM GENERATED. <START_CLASS_DEFINITION>
-	[Serializable]
 	internal sealed partial class ashgrpmain_ui : Ramco.VW.RT.Web.Core.CILBO
 	{
 		/**

@@ -14,8 +14,7 @@ namespace fentefen
     /// service call, a screen launch, or both. Launches read their inputs from the selected row of
     /// the group grid and from hidden fields.
     /// </summary>
-    [Serializable()]
-    internal sealed class ashgrpmain_ui : CILBO
+    internal sealed partial class ashgrpmain_ui : CILBO
     {
         #region Functions
 

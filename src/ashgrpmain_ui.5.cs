@@ -7,8 +7,7 @@ namespace fentefen
 /// Screen controller for the group view of the hub. It is marked Serializable and sealed; all
 /// behaviour sits in the task switch below.
 /// </summary>
-[Serializable]
-internal sealed class ashgrpmain_ui : CILBO
+internal sealed partial class ashgrpmain_ui : CILBO
 {
 /// <summary>
 /// Single entry point for every user action on this screen, chosen by reqState.TaskName. Each case

@@ -8,7 +8,6 @@ using Ramco.VW.RT.AsyncResult;
 
 namespace fentefen
 {	  
-	[System.Serializable]
 	internal sealed partial class ashgrpmain_ui : CILBO
 	{
 		#region DirtyTabs Functions

@@ -7,8 +7,7 @@ using System.Data.OleDb;
 namespace fentefen
 {
 //base class - project specific sub classing
-[Serializable]
-internal sealed class ashgrpmain_ui : Ramco.VW.RT.Web.Core.CILBO
+internal sealed partial class ashgrpmain_ui : Ramco.VW.RT.Web.Core.CILBO
 {
 /// <summary>
 /// Runs one of seven named services for this screen. For each one it sets the execution context,

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Plf.Ui.Ramco.Utility;
-using Ramco.VW.WSAgent;
 using Ramco.VW.RT.State;
 using System.Web.UI;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core.Controls;
 using Ramco.VW.RT.Web.Core.Controls.LayoutControls;
-using Ramco.VW.RT.Web.Core.Controls.UIControls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.AsyncResult;
 namespace fentefen

@@ -4,14 +4,10 @@ namespace fentefen
     using System.Xml;
     using System.Web;
     using System.Web.UI.WebControls;
-    using Norvano.VW.RT.Web.Core;
-    using Norvano.VW.RT.Web.Common;
-    using Norvano.VW.RT.Web;
-    using Norvano.VW.RT.State;
-    using Norvano.VW.RT.DataObject;
-    using Norvano.VW.RT.AsyncResult;
-    using Norvano.VW.RT.ULB;
-    using Norvano.VW.RT.Buffer;
+    using Ramco.VW.RT.Web.Core;
+    using Ramco.VW.RT.Web;
+    using Ramco.VW.RT.State;
+    using Ramco.VW.RT.AsyncResult;
 
     internal sealed partial class ashgrpsearch_ui : CILBO
     {
@@ -81,7 +77,7 @@ namespace fentefen
 			{
 				reqState.ServiceName = "ash_gsc_srfet";
 				// Runs the fetch under business transaction scope.
-				reqState.TransactionScope = Norvano.VW.RT.State.TransactionScope.BUSINESS;
+				reqState.TransactionScope = Ramco.VW.RT.State.TransactionScope.BUSINESS;
 				return BeginExecuteService(cb, reqState);
 			}
 			catch (System.Exception ex)

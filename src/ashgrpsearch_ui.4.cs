@@ -4,7 +4,6 @@ using Ramco.VW.RT.State;
 
 namespace fentefen
 {
-    [Serializable()]
     internal sealed partial class ashgrpsearch_ui : CILBO
     {
         public override string GetDisplayURL(string sTabName)

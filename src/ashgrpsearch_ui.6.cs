@@ -3,11 +3,11 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Xml.Xsl;
-using Norvano.VW.RT.Web.Core; 
-using Norvano.VW.RT.State; 
-using Norvano.VW.RT.AsyncResult; 
-using Norvano;
-using Plf.Ui.Norvano.Utility;
+using Ramco.VW.RT.Web.Core; 
+using Ramco.VW.RT.State; 
+using Ramco.VW.RT.AsyncResult; 
+using Ramco;
+using Plf.Ui.Ramco.Utility;
 
 internal  sealed  partial class ashgrpsearch_ui : CILBO
 {

@@ -7,11 +7,6 @@ namespace fentefen
     using Ramco.VW.RT.Web.Core;
     using Ramco.VW.RT.Web.Core.Controls;
     using Ramco.VW.RT.Web.Core.Controls.LayoutControls;
-    using Ramco.VW.RT.Web.Core.Controls.TabControls;
-    using Ramco.VW.RT.Web.Core.Controls.ListBox;
-    using Ramco.VW.RT.Web.Core.Controls.TreeControls;
-    using Ramco.VW.RT.Web.Core.Serializer;
-    using Plf.Ui.Ramco.Utility.Controls;
     using System.Collections.Generic;
 
 
