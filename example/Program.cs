@@ -1,0 +1,141 @@
+// The host's part: opens a request context for the activity, loads one screen, posts values,
+// runs one task and prints what the screen did.
+// dotnet run --project example -- SCREEN [async] [task=EVENT[@CONTROL]] [CONTROL[:VIEW[:ROW]]=VALUE ...]
+using System;
+using System.Linq;
+using System.Xml;
+using Ramco.VW.RT.AsyncResult;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Core;
+
+static class Program
+{
+    static int Main(string[] args)
+    {
+        if (args.Length == 0)
+        {
+            Console.Error.WriteLine("usage: SCREEN [async] [task=EVENT[@CONTROL]] [CONTROL[:VIEW[:ROW]]=VALUE ...]");
+            return 2;
+        }
+        var activity = new fentefen.activity();
+        SessionManager session = RequestContext.Open(activity);
+        bool async = args.Contains("async");
+        string task = null, control = string.Empty;
+        XmlDocument posted = ScreenDocument();
+        XmlNode postedControls = posted.SelectSingleNode("trpi/scri").AppendChild(posted.CreateElement("ci"));
+        foreach (string arg in args.Skip(1).Where(a => a != "async"))
+        {
+            string name = arg.Substring(0, arg.IndexOf('=')), value = arg.Substring(arg.IndexOf('=') + 1);
+            if (name == "task")
+            {
+                task = value.Split('@')[0];
+                control = value.Contains("@") ? value.Split('@')[1] : string.Empty;
+                continue;
+            }
+            string[] parts = name.Split(':');
+            var eltControl = (XmlElement)postedControls.SelectSingleNode("c[@n='" + parts[0] + "']");
+            if (eltControl == null)
+            {
+                eltControl = posted.CreateElement("c");
+                eltControl.SetAttribute("n", parts[0]);
+                postedControls.AppendChild(eltControl);
+            }
+            XmlElement eltValue = posted.CreateElement("v");
+            eltValue.SetAttribute("n", parts.Length > 1 ? parts[1] : parts[0]);
+            eltValue.SetAttribute("r", parts.Length > 2 ? parts[2] : "1");
+            eltValue.InnerText = value;
+            eltControl.AppendChild(eltValue);
+        }
+        var raising = (XmlElement)postedControls.SelectSingleNode("c[@n='" + control + "']");
+        if (raising != null) raising.SetAttribute("cr", ((XmlElement)raising.FirstChild).GetAttribute("r"));
+
+        int exit = 0;
+        try
+        {
+            IILBO screen = activity.GetILBO(args[0]);
+            var cilbo = screen as CILBO;
+            if (async && cilbo != null)
+            {
+                cilbo.PreProcess1();
+                cilbo.EndPreProcess2(cilbo.BeginPreProcess2(null, session.CurrentRequest = new VWMsgRequest()));
+                cilbo.EndPreProcess3(cilbo.BeginPreProcess3(null, session.CurrentRequest = new VWMsgRequest()));
+            }
+            else
+            {
+                screen.PreProcess1();
+                screen.PreProcess2();
+                screen.PreProcess3();
+            }
+            screen.UpdateScreenData("", posted.SelectSingleNode("trpi/scri"));
+            if (task != null)
+            {
+                bool done;
+                string url;
+                if (async && cilbo != null)
+                {
+                    var request = new VWMsgRequest { TaskName = task, EventName = task, Control = control, EventDetails = string.Empty };
+                    session.CurrentRequest = request;
+                    IAsyncResult ar = cilbo.BeginPerformTask(null, request);
+                    done = cilbo.EndPerformTask(ar);
+                    url = ((VWAsyncResult)ar).ResponseState.TargetURL;
+                }
+                else
+                {
+                    done = screen.PerformTask(control, task, string.Empty, out url);
+                }
+                Console.WriteLine("task " + task + ": " + (done ? "done" : "not done") + ", target URL: " + url);
+                if (!done) exit = 1;
+            }
+        }
+        catch (Exception e)
+        {
+            Console.WriteLine("error: " + e.Message);
+            exit = 1;
+        }
+
+        foreach (ServiceRequest request in session.Requests)
+        {
+            Console.WriteLine("request " + request.Service);
+            foreach (RequestSegment segment in request.Segments)
+            {
+                Console.WriteLine("  segment " + segment.Name + " (" + Flow(segment.Flow) + ")");
+                foreach (RequestItem item in segment.Items)
+                    Console.WriteLine("    " + item.DataItem + " (" + Flow(item.Flow) + ") = " + string.Join(" | ", item.Values));
+            }
+        }
+        foreach (Launch launch in session.Launches)
+        {
+            Console.WriteLine("launch " + launch.TargetActivity + "/" + launch.TargetILBO + " on link " + launch.LinkID + " -> " + launch.URL);
+            foreach (string[] data in launch.Data) Console.WriteLine("  " + data[0] + "[" + data[1] + "] = " + data[2]);
+        }
+        foreach (Message message in session.Messages) Console.WriteLine("message " + message);
+        try
+        {
+            PrintScreen(activity, args[0]);
+            foreach (Launch launch in session.Launches.Where(l => l.TargetActivity == activity.ActivityName))
+                PrintScreen(activity, launch.TargetILBO);
+        }
+        catch (Exception e)
+        {
+            Console.WriteLine("error: " + e.Message);
+            exit = 1;
+        }
+        return exit;
+    }
+
+    static string Flow(FlowAttribute flow) { return new[] { "in", "out", "in-out", "zoom" }[(int)flow]; }
+
+    static XmlDocument ScreenDocument()
+    {
+        var doc = new XmlDocument();
+        doc.LoadXml("<trpi><scri fc=\"\" ihsp=\"0\" ivsp=\"0\"/></trpi>");
+        return doc;
+    }
+
+    static void PrintScreen(fentefen.activity activity, string code)
+    {
+        XmlDocument doc = ScreenDocument();
+        activity.GetILBO(code).GetScreenData("", doc.SelectSingleNode("trpi/scri"));
+        Console.WriteLine("screen " + code + ": " + doc.OuterXml);
+    }
+}
