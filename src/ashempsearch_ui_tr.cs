@@ -79,44 +79,42 @@ namespace fentefen
             {
 
 
-                // Each entry maps an image path (the key) to a target written as "tree~~node
-                // type~~image property", for example
-                // "orghier_tree_sec42~~hrorg_child~~vwt_openimage". Several targets share one
-                // image path. Because the path is the dictionary key, Add raises ArgumentException
-                // on any repeated path. The catch below then ends the method early, and the map
-                // keeps only the entries added before that point.
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "orghier_tree_sec42~~hrorg_child~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "orghier_tree_sec42~~hrorg_child~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "orghier_tree_sec42~~hrorg_child~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "orghier_tree_sec42~~hrorg_child~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "orghier_tree_sec42~~hrorg_child~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "orghier_tree_sec42~~hrorg_child~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "orghier_tree_sec42~~hrorg_child~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "orghier_tree_sec42~~hrorg_child~~chkbox_parial_chkimg");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "orghier_tree_sec42~~hrorg_parent~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "orghier_tree_sec42~~hrorg_parent~~chkbox_parial_chkimg");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "hierarchy_tree_sec41~~hr_child~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "hierarchy_tree_sec41~~hr_child~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "hierarchy_tree_sec41~~hr_child~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "hierarchy_tree_sec41~~hr_child~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "hierarchy_tree_sec41~~hr_child~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "hierarchy_tree_sec41~~hr_child~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "hierarchy_tree_sec41~~hr_child~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "hierarchy_tree_sec41~~hr_child~~chkbox_parial_chkimg");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "hierarchy_tree_sec41~~hr_parent~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "hierarchy_tree_sec41~~hr_parent~~chkbox_parial_chkimg");
+                // Each entry maps a target written as "tree~~node type~~image property", for
+                // example "orghier_tree_sec42~~hrorg_child~~vwt_openimage", to its image path.
+                // Several targets share one image path. The indexer sets each entry, so a repeated
+                // call sets the same entries again.
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_child~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["orghier_tree_sec42~~hrorg_parent~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_child~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["hierarchy_tree_sec41~~hr_parent~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
                 return null;
             }
             catch (System.Exception)

@@ -15,9 +15,9 @@ namespace fentefen
     public class ashgrpsearch_ui_tr
     {
         /// <summary>
-        /// Node image settings for the tree. Each key is an image path and each value is
-        /// "control~~node type~~image property", for example
-        /// "grs_orghier_tree~~hr_parent_grs~~vwt_closeimage".
+        /// Node image settings for the tree. Each key is "control~~node type~~image property",
+        /// for example "grs_orghier_tree~~hr_parent_grs~~vwt_closeimage", and each value is an
+        /// image path.
         /// </summary>
         Dictionary<string, object> oDefaultNTConfig = new Dictionary<string, object>();
         Treecontrol oTreeControl = new Treecontrol();
@@ -77,25 +77,25 @@ namespace fentefen
         {
             try
             {
-                // Keys are image paths and are added with Dictionary.Add. Adding a key that is
-                // already present throws ArgumentException. The catch below then returns null, and
-                // only the entries added before that point stay in the dictionary.
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "grs_orghier_tree~~hr_child_grs~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "grs_orghier_tree~~hr_child_grs~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "grs_orghier_tree~~hr_child_grs~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "grs_orghier_tree~~hr_child_grs~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "grs_orghier_tree~~hr_child_grs~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "grs_orghier_tree~~hr_child_grs~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "grs_orghier_tree~~hr_child_grs~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "grs_orghier_tree~~hr_child_grs~~chkbox_parial_chkimg");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folderopen.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_openimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_notexpandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/notexpandable.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_expandableimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/expanded.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_expandedimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_closeimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/folder.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_checkimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/unchecked.gif", "grs_orghier_tree~~hr_parent_grs~~vwt_uncheckimage");
-                oDefaultNTConfig.Add("../Themes/Treecontrol/Images/partchecked.gif", "grs_orghier_tree~~hr_parent_grs~~chkbox_parial_chkimg");
+                // Keys are the "tree~~node type~~image property" targets and values the image
+                // paths. The indexer sets each entry, so a repeated call sets the same entries
+                // again.
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_child_grs~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_openimage"] = "../Themes/Treecontrol/Images/folderopen.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_notexpandedimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_expandableimage"] = "../Themes/Treecontrol/Images/notexpandable.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_expandedimage"] = "../Themes/Treecontrol/Images/expanded.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_closeimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_checkimage"] = "../Themes/Treecontrol/Images/folder.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~vwt_uncheckimage"] = "../Themes/Treecontrol/Images/unchecked.gif";
+                oDefaultNTConfig["grs_orghier_tree~~hr_parent_grs~~chkbox_parial_chkimg"] = "../Themes/Treecontrol/Images/partchecked.gif";
                 return null;
             }
             catch (Exception)
