@@ -49,10 +49,20 @@ static class Program
         var raising = (XmlElement)postedControls.SelectSingleNode("c[@n='" + control + "']");
         if (raising != null) raising.SetAttribute("cr", ((XmlElement)raising.FirstChild).GetAttribute("r"));
 
+        IILBO screen;
+        try
+        {
+            screen = activity.GetILBO(args[0]);
+        }
+        catch (Exception e)
+        {
+            Console.WriteLine("error: " + e.Message);
+            foreach (Message message in session.Messages) Console.WriteLine("message " + message);
+            return 1;
+        }
         int exit = 0;
         try
         {
-            IILBO screen = activity.GetILBO(args[0]);
             var cilbo = screen as CILBO;
             if (async && cilbo != null)
             {
