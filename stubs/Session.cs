@@ -90,6 +90,7 @@ namespace Ramco.VW.RT.Web.Core
     {
         public string DataItem, ILBO, Control, View;
         public FlowAttribute Flow;
+        public bool MultiInstance;
         public List<string> Values = new List<string>();
     }
 
@@ -198,13 +199,19 @@ namespace Ramco.VW.RT.Web.Core
 
         public string GetLastOutMTD() { return lastOutMTD; }
 
-        /// <summary>The values of one view of a screen's control: every row when asked for all.</summary>
+        /// <summary>The values of one view of a screen's control: every row when asked for all,
+        /// else the control's current row (CCT_CURRENTROW, or its first).</summary>
         List<string> Read(string sILBO, string sControl, string sView, bool bAllRows)
         {
             IControl control = activity.GetILBO(sILBO).GetControlX(sControl);
             var values = new List<string>();
             if (control == null) return values;
-            if (!bAllRows) { values.Add(control.GetControlValue(sView)); return values; }
+            if (!bAllRows)
+            {
+                object row = control.GetContextValue("CCT_CURRENTROW");
+                values.Add(row == null ? control.GetControlValue(sView) : control.GetControlValue(sView, long.Parse((string)row)));
+                return values;
+            }
             for (long row = 1; row <= control.GetNumInstances(); row++) values.Add(control.GetControlValue(sView, row));
             return values;
         }
@@ -221,7 +228,7 @@ namespace Ramco.VW.RT.Web.Core
 
         public void SubscribeData(long lLinkHandle, string sDataItem, FlowAttribute flow, bool bMultiInstance, string sILBO, string sControl, string sView)
         {
-            subscriptions[lLinkHandle].Items.Add(new RequestItem { DataItem = sDataItem, Flow = flow, ILBO = sILBO, Control = sControl, View = sView });
+            subscriptions[lLinkHandle].Items.Add(new RequestItem { DataItem = sDataItem, Flow = flow, ILBO = sILBO, Control = sControl, View = sView, MultiInstance = bMultiInstance });
         }
 
         public void Transfer(TransferDirection direction, string sActivity, string sILBO) { }
@@ -241,7 +248,7 @@ namespace Ramco.VW.RT.Web.Core
             };
             foreach (RequestItem item in link.Items)
             {
-                List<string> values = Read(item.ILBO, item.Control, item.View, activity.GetILBO(item.ILBO).GetControlX(item.Control) is Multiline);
+                List<string> values = Read(item.ILBO, item.Control, item.View, item.MultiInstance);
                 for (int i = 0; i < values.Count; i++) launch.Data.Add(new[] { item.DataItem, (i + 1).ToString(), values[i] });
             }
             Launches.Add(launch);
