@@ -130,7 +130,17 @@ namespace Ramco.VW.RT.Web.Core
         }
 
         /// <summary>Writes every control of the screen's tabs into ci and its layout controls into lci.</summary>
-        public virtual void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+        public virtual void GetScreenData(string sTabName, XmlNode nodeScreenInfo) { RenderAll(nodeScreenInfo); }
+
+        /// <summary>On the inline-tab path the screen has written the task's controls itself;
+        /// otherwise the task's data is the whole screen, as GetScreenData writes it.</summary>
+        public virtual void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+        {
+            if (GetContextValue("ICT_INLINE_TAB") as string == "1") GetControlInfoElement(nodeScreenInfo.OwnerDocument, nodeScreenInfo);
+            else RenderAll(nodeScreenInfo);
+        }
+
+        void RenderAll(XmlNode nodeScreenInfo)
         {
             XmlDocument doc = nodeScreenInfo.OwnerDocument;
             XmlElement eltControls = GetControlInfoElement(doc, nodeScreenInfo);
@@ -151,11 +161,6 @@ namespace Ramco.VW.RT.Web.Core
                     eltLayout.AppendChild(eltLayoutControl);
                 }
             }
-        }
-
-        public virtual void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
-        {
-            GetControlInfoElement(nodeScreenInfo.OwnerDocument, nodeScreenInfo);
         }
 
         public virtual string GetDisplayURL(string sTabName) { return ActivityName + "_" + ILBOCode + ".htm"; }

@@ -55,7 +55,8 @@ namespace fentefen.tests
             Assert.True(host.Run(Hub, "ashmainsnhrashbtr"));
             XmlNode obsolete = Host.NewScreenNode();
             host.Screen(Hub).GetTaskData("", "ashmainsnhrashbtr", obsolete);
-            Assert.NotNull(obsolete.SelectSingleNode("ci"));
+            Assert.NotNull(obsolete.SelectSingleNode("ci/c[@n='mlhrashgrp_hubdropdwngrid']"));
+            Assert.Equal("G1", Host.Value(obsolete, "hdnhidden_groupcode"));
             ((IContext)host.Screen(Hub)).SetContextValue("ICT_INLINE_TAB", "1");
             XmlNode inline = Host.NewScreenNode();
             host.Screen(Hub).GetTaskData("", "ashmainsnhrashbtr", inline);
