@@ -30,17 +30,20 @@ namespace fentefen.tests
         }
 
         [Fact]
-        public void ScreensAreKeptUntilDisposed()
+        public void AnUnknownServiceNameIsAnInvalidServiceInBothForms()
         {
             var host = new Host();
-            foreach (string code in new[] { Screen, "zash_esc_hres_a", "zash_esc_hresas" })
-            {
-                IILBO screen = host.Activity.GetILBO(code);
-                Assert.Same(screen, host.Activity.GetILBO(code));
-                Assert.NotSame(screen, host.Activity.GetILBOEx(code, 1));
-                host.Activity.DisposeILBO(code);
-                Assert.NotSame(screen, host.Activity.GetILBO(code));
-            }
+            IILBO screen = host.Screen(Screen);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var sync = Assert.Throws<System.Reflection.TargetInvocationException>(() =>
+                screen.GetType().GetMethod("ExecuteService", flags, null, new[] { typeof(string) }, null).Invoke(screen, new object[] { "ash_esc_nosuch" }));
+            Assert.Equal("Invalid Service", sync.InnerException.Message);
+            var async = Assert.Throws<System.Reflection.TargetInvocationException>(() =>
+                screen.GetType().GetMethod("BeginExecuteService", flags, null, new[] { typeof(AsyncCallback), typeof(VWRequestState) }, null)
+                    .Invoke(screen, new object[] { null, new VWMsgRequest { ServiceName = "ash_esc_nosuch" } }));
+            Assert.Equal("Invalid Service", async.InnerException.Message);
+            Assert.Equal(2, host.Session.Messages.Count(m => m.Number == "ILBO0019"));
+            Assert.Empty(host.Session.Requests);
         }
 
         [Theory]
