@@ -63,7 +63,7 @@ namespace fentefen.tests
             Assert.True(host.Run(Hub, "ashmainsrhraseatr"));
             XmlNode plain = Host.NewScreenNode();
             hub.GetTaskData("", "ashmainsrhraseatr", plain);
-            Assert.Empty(plain.SelectNodes("ci/c"));
+            Assert.NotNull(plain.SelectSingleNode("ci/c[@n='mlhrashemp_hubdropdwngrid']"));   // the old path: the whole screen
             Assert.Null(plain.SelectSingleNode("ii"));
 
             ((IContext)hub).SetContextValue("ICT_INLINE_TAB", "1");
