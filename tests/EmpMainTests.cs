@@ -11,10 +11,6 @@ namespace fentefen.tests
     {
         const string Hub = "ashempmain_ui";
 
-        static bool Run(Host host, bool async, string task, string control, out string url)
-        {
-            return async ? host.RunAsync(Hub, task, control, out url) : host.Run(Hub, task, control, out url);
-        }
 
         [Fact]
         public void LoadingRunsTheInitAndFetchServicesFromTheScreen()
@@ -24,17 +20,7 @@ namespace fentefen.tests
                 var host = new Host();
                 var hub = (CILBO)host.Screen(Hub);
                 host.Post(Hub, "hdnhrashemp_hdnguid", "G1");
-                Assert.True(hub.PreProcess1());
-                if (async)
-                {
-                    Assert.True(hub.EndPreProcess2(hub.BeginPreProcess2(null, host.Session.CurrentRequest = new VWMsgRequest())));
-                    Assert.True(hub.EndPreProcess3(hub.BeginPreProcess3(null, host.Session.CurrentRequest = new VWMsgRequest())));
-                }
-                else
-                {
-                    Assert.True(hub.PreProcess2());
-                    Assert.True(hub.PreProcess3());
-                }
+                Assert.True(host.Load(Hub, async));
                 Assert.Equal(new[] { "ash_emp_srinit", "ash_emp_srfet" }, host.Session.Requests.Select(r => r.Service));
                 Assert.Equal("G1", host.Request("ash_emp_srfet").Value("_hseg", "hrashemp_hdnguid"));
             }
@@ -88,7 +74,7 @@ namespace fentefen.tests
                 var host = new Host();
                 string url;
                 host.Post(Hub, "txthrashemp_employeecode", "E042");
-                Assert.True(Run(host, async, "ashmainsrhraseatr", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsrhraseatr", "", out url));
                 Assert.Equal("E042", host.Request("ash_emp_srhrasea").Value("_hseg", "hrashemp_employeecode"));
             }
             var sync = new Host();
@@ -107,20 +93,20 @@ namespace fentefen.tests
                 string url;
                 host.Post(Hub, "cmbhrashemp_searchcriteria", "Crit1", "cmbhrashemp_searchcriteria:hhrhdnvw_serchcri_code", "C1",
                     "mlhrashemp_emplydisplaygrid:7:1", "E7", "mlhrashemp_emplydisplaygrid:38:1", "OU9");
-                Assert.True(Run(host, async, "ashmainsrhras_nlk", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsrhras_nlk", "", out url));
                 Assert.Equal("fentefen_ashempsearch_ui.htm", url);
                 XmlNode search = host.ScreenData("ashempsearch_ui");
                 Assert.Equal("Crit1", Host.Value(search, "txthresc_searchcriterianame"));
                 Assert.Equal("C1", Host.Value(search, "hdnhdn_numsearchcriteria"));
 
-                Assert.True(Run(host, async, "ashmainsrhidd_alk", "mlhrashemp_emplydisplaygrid", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsrhidd_alk", "mlhrashemp_emplydisplaygrid", out url));
                 Assert.Equal("lvpstedtlses_lvpstlsesepselemp.htm", url);
                 Launch launch = host.Session.Launches.Last();
                 Assert.Equal("337696", launch.LinkID);
                 Assert.Contains(launch.Data, d => d[0] == "hrempcode" && d[2] == "E7");
                 Assert.Contains(launch.Data, d => d[0] == "csou" && d[2] == "OU9");
 
-                Assert.True(Run(host, async, "ashmainsrhidd_llk", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsrhidd_llk", "", out url));
                 Assert.True(string.IsNullOrEmpty(url));
                 Assert.Equal(2, host.Session.Launches.Count);
             }
@@ -162,7 +148,7 @@ namespace fentefen.tests
             {
                 var host = new Host();
                 string url;
-                Assert.True(Run(host, async, "nosuchtask", "", out url));
+                Assert.True(host.Run(Hub, async, "nosuchtask", "", out url));
                 Assert.True(string.IsNullOrEmpty(url));
                 Assert.Empty(host.Session.Requests);
                 Assert.Empty(host.Session.Launches);

@@ -16,7 +16,7 @@ namespace fentefen.tests
         static bool Run(Host host, bool async, string task, string control = "")
         {
             string url;
-            return async ? host.RunAsync(Screen, task, control, out url) : host.Run(Screen, task, control);
+            return host.Run(Screen, async, task, control, out url);
         }
 
         static void PostTree(Host host, string tree, string nodeId)
@@ -54,9 +54,7 @@ namespace fentefen.tests
             var host = new Host();
             var screen = (CILBO)host.Screen(Screen);
             screen.SetDataItem("337680", "hdnesc_guid", 1, "G1");
-            Assert.True(screen.PreProcess1());
-            Assert.True(async ? screen.EndPreProcess2(screen.BeginPreProcess2(null, host.Session.CurrentRequest = new VWMsgRequest())) : screen.PreProcess2());
-            Assert.True(async ? screen.EndPreProcess3(screen.BeginPreProcess3(null, host.Session.CurrentRequest = new VWMsgRequest())) : screen.PreProcess3());
+            Assert.True(host.Load(Screen, async));
             Assert.Equal("G1", host.Request("ash_esc_srinit").Value("_hseg", "hdnesc_guid"));
             Assert.Equal("G1", host.Request("ash_esc_srfet").Value("_hseg", "hdnesc_guid"));
             foreach (string tree in new[] { "hierarchy_tree_sec41", "orghier_tree_sec42" })
@@ -113,7 +111,7 @@ namespace fentefen.tests
                 var host = new Host();
                 host.Post(Screen, zoom[1] + ":1:1", "N1", zoom[1] + ":2:1", "One", zoom[1] + ":1:2", "N1", zoom[1] + ":2:2", "Two");
                 string url;
-                Assert.True(async ? host.RunAsync(Screen, zoom[0], zoom[1], out url) : host.Run(Screen, zoom[0], zoom[1], out url));
+                Assert.True(host.Run(Screen, async, zoom[0], zoom[1], out url));
                 Assert.Equal("fentefen_" + zoom[2] + ".htm", url);
                 Assert.Equal(zoom[3], host.Session.Launches.Single().LinkID);
                 XmlNode scri = host.ScreenData(zoom[2]);

@@ -15,21 +15,10 @@ namespace fentefen.tests
             var host = new Host();
             var hub = (CILBO)host.Screen(Hub);
             hub.SetDataItem("0", "hidden_01", 1, "dd/mm/yyyy");
-            Assert.True(hub.PreProcess1());
-            if (async)
-            {
-                Assert.True(hub.EndPreProcess2(hub.BeginPreProcess2(null, host.Session.CurrentRequest = new VWMsgRequest())));
-                Assert.True(hub.EndPreProcess3(hub.BeginPreProcess3(null, host.Session.CurrentRequest = new VWMsgRequest())));
-            }
-            else
-                Assert.True(hub.PreProcess2() && hub.PreProcess3());
+            Assert.True(host.Load(Hub, async));
             return host;
         }
 
-        static bool Task(Host host, bool async, string task, string control, out string url)
-        {
-            return async ? host.RunAsync(Hub, task, control, out url) : host.Run(Hub, task, control, out url);
-        }
 
         [Fact]
         public void LoadRunsInitThenFetchFromTheScreenSyncAndAsync()
@@ -75,9 +64,9 @@ namespace fentefen.tests
                 var host = new Host();
                 host.Post(Hub, "hdnhidden_groupcode", "G1", "mlhrashgrp_groupdisplaygrid:7:1", "OU7");
                 string url;
-                Assert.True(Task(host, async, "ashmainsnhrashoui", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsnhrashoui", "", out url));
                 Assert.Null(host.Session.GetContextValue("SCT_SETPAGE_STATUS"));
-                Assert.True(Task(host, async, "ashmainsnhrashbtr", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsnhrashbtr", "", out url));
                 Assert.Equal("TRANS", host.Session.GetContextValue("SCT_LASTTASK_TYPE"));
                 if (!async) Assert.Equal("1", host.Session.GetContextValue("SCT_SETPAGE_STATUS"));
                 ServiceRequest request = host.Request("ash_grp_srhrashb");
@@ -97,7 +86,7 @@ namespace fentefen.tests
                 host.Post(Hub, "hdnhrashgrp_hdnguid", "GUID1", "cmbhrashgrp_searchcriteria", "Name", "cmbhrashgrp_searchcriteria:hhrhdnvw_grpserchcri_code", "3",
                     "mlhrashgrp_groupdisplaygrid:7:1", "OU7", "mlhrashgrp_groupdisplaygrid:15:1", "U15");
                 string url;
-                Assert.True(Task(host, async, "ashmainsnhrashwlk", "", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsnhrashwlk", "", out url));
                 Assert.Equal("fentefen_ashgrpsearch_ui.htm", url);
                 Assert.Equal("337682", host.Session.Launches.Single().LinkID);
                 IILBO search = host.Screen("ashgrpsearch_ui");
@@ -106,7 +95,7 @@ namespace fentefen.tests
                 Assert.Equal("Name", search.GetControl("txthrgrs_grpsearchcriterianame").GetControlValue("txthrgrs_grpsearchcriterianame"));
                 Assert.Equal("ashmainsnhiddewtr", ((IContext)host.Screen(Hub)).GetContextValue("ICT_POSTLINKTASK"));
 
-                Assert.True(Task(host, async, "ashmainsnhidd_alk", "mlhrashgrp_groupdisplaygrid", out url));
+                Assert.True(host.Run(Hub, async, "ashmainsnhidd_alk", "mlhrashgrp_groupdisplaygrid", out url));
                 Assert.Equal("empmvauthemch_empmvselauemmvchlst.htm", url);
                 Launch launch = host.Session.Launches.Last();
                 Assert.Equal("336590", launch.LinkID);

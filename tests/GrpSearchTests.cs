@@ -30,17 +30,7 @@ namespace fentefen.tests
                 var host = new Host();
                 var screen = (CILBO)host.Screen(Screen);
                 PostXml(host, Tree);
-                Assert.True(screen.PreProcess1());
-                if (async)
-                {
-                    Assert.True(screen.EndPreProcess2(screen.BeginPreProcess2(null, host.Session.CurrentRequest = new VWMsgRequest())));
-                    Assert.True(screen.EndPreProcess3(screen.BeginPreProcess3(null, host.Session.CurrentRequest = new VWMsgRequest())));
-                }
-                else
-                {
-                    Assert.True(screen.PreProcess2());
-                    Assert.True(screen.PreProcess3());
-                }
+                Assert.True(host.Load(Screen, async));
                 Assert.Equal(new[] { "ash_gsc_srinit", "ash_gsc_srfet" }, host.Session.Requests.Select(r => r.Service));
                 Assert.Empty(TreeNodes(host.ScreenData(Screen)));   // ash_gsc_srfet clears the tree before filling it
             }
@@ -79,7 +69,7 @@ namespace fentefen.tests
                     var host = new Host();
                     host.Post(Screen, "txthrgrs_grpsearchcriterianame", "G1", "cmbhrgrs_country:hhdngrs_country_code", "IN");
                     string url;
-                    Assert.True(async ? host.RunAsync(Screen, task[0], "", out url) : host.Run(Screen, task[0]));
+                    Assert.True(host.Run(Screen, async, task[0], "", out url));
                     requests[async ? 1 : 0] = host.Request(task[1]);
                 }
                 Assert.Equal("G1", requests[0].Value("_hseg", "hrgrs_grpsearchcriterianame"));
@@ -97,8 +87,7 @@ namespace fentefen.tests
                 PostXml(host, "<ci><c n=\"mlhrgsc_asscoorgtree\" cr=\"2\"><v n=\"1\" r=\"1\">OU1</v><v n=\"2\" r=\"1\">Org one</v>"
                     + "<v n=\"1\" r=\"2\">OU2</v><v n=\"2\" r=\"2\">Org two</v></c></ci>");
                 string url;
-                Assert.True(async ? host.RunAsync(Screen, "tskzoom_gsc_hrgsc_", "mlhrgsc_asscoorgtree", out url)
-                                  : host.Run(Screen, "tskzoom_gsc_hrgsc_", "mlhrgsc_asscoorgtree", out url));
+                Assert.True(host.Run(Screen, async, "tskzoom_gsc_hrgsc_", "mlhrgsc_asscoorgtree", out url));
                 Assert.Equal("fentefen_zash_gsc_hrgsc_.htm", url);
                 Assert.Equal("337730", host.Session.Launches.Single().LinkID);
                 XmlNode scri = host.ScreenData(Zoom);

@@ -60,19 +60,26 @@ namespace fentefen.tests
             return v == null ? null : v.InnerText;
         }
 
+        /// <summary>Loads a screen as the runtime does: PreProcess1-3, or the Begin/End forms.</summary>
+        public bool Load(string code, bool async)
+        {
+            var screen = (CILBO)Screen(code);
+            if (!screen.PreProcess1()) return false;
+            if (!async) return screen.PreProcess2() && screen.PreProcess3();
+            return screen.EndPreProcess2(screen.BeginPreProcess2(null, Session.CurrentRequest = new VWMsgRequest()))
+                && screen.EndPreProcess3(screen.BeginPreProcess3(null, Session.CurrentRequest = new VWMsgRequest()));
+        }
+
         public bool Run(string code, string task, string control = "")
         {
             string url;
-            return Run(code, task, control, out url);
+            return Run(code, false, task, control, out url);
         }
 
-        public bool Run(string code, string task, string control, out string url)
+        /// <summary>Runs a task through PerformTask, or BeginPerformTask and EndPerformTask.</summary>
+        public bool Run(string code, bool async, string task, string control, out string url)
         {
-            return Screen(code).PerformTask(control, task, string.Empty, out url);
-        }
-
-        public bool RunAsync(string code, string task, string control, out string url)
-        {
+            if (!async) return Screen(code).PerformTask(control, task, string.Empty, out url);
             var screen = (CILBO)Screen(code);
             var request = new VWMsgRequest { TaskName = task, EventName = task, Control = control, EventDetails = string.Empty };
             Session.CurrentRequest = request;
