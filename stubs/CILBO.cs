@@ -150,12 +150,10 @@ namespace Ramco.VW.RT.Web.Core
                 foreach (string controlID in tab.Controls)
                 {
                     IControl control = GetControlX(controlID);
-                    if (control != null && eltControls.SelectSingleNode("c[@n='" + controlID + "']") == null)
-                        control.RenderAsXML(RenderType.WholeControl, eltControls);
+                    if (control != null) control.RenderAsXML(RenderType.WholeControl, eltControls);
                 }
                 foreach (string layoutID in tab.LayoutControls)
                 {
-                    if (eltLayout.SelectSingleNode("l[@n='" + layoutID + "']") != null) continue;
                     XmlElement eltLayoutControl = doc.CreateElement("l");
                     eltLayoutControl.SetAttribute("n", layoutID);
                     eltLayout.AppendChild(eltLayoutControl);

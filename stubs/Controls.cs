@@ -114,8 +114,8 @@ namespace Ramco.VW.RT.Web.Core.Controls
         public List<string> LayoutControls { get; } = new List<string>();
 
         public void SetIdentity(string sID) { ID = sID; }
-        public void AddControl(string sControlID) { Controls.Add(sControlID); }
-        public void AddLayoutControl(string sLayoutControlID) { LayoutControls.Add(sLayoutControlID); }
+        public void AddControl(string sControlID) { if (!Controls.Contains(sControlID)) Controls.Add(sControlID); }
+        public void AddLayoutControl(string sLayoutControlID) { if (!LayoutControls.Contains(sLayoutControlID)) LayoutControls.Add(sLayoutControlID); }
         public void Clear() { }
     }
 }
