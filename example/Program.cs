@@ -1,6 +1,7 @@
 // The host's part: opens a request context for the activity, loads one screen, posts values,
 // runs one task and prints what the screen did.
-// dotnet run --project example -- SCREEN [async] [task=EVENT[@CONTROL]] [CONTROL[:VIEW[:ROW]]=VALUE ...]
+// dotnet run --project example -- SCREEN [async] [inline] [deny=ACTIVITY] [task=EVENT[@CONTROL]]
+//     [CONTROL[:VIEW[:ROW]]=VALUE ...] [tree:TREE:NODE[:PARENT]=TEXT ...]
 using System;
 using System.Linq;
 using System.Xml;
@@ -14,7 +15,7 @@ static class Program
     {
         if (args.Length == 0)
         {
-            Console.Error.WriteLine("usage: SCREEN [async] [task=EVENT[@CONTROL]] [CONTROL[:VIEW[:ROW]]=VALUE ...]");
+            Console.Error.WriteLine("usage: SCREEN [async] [inline] [deny=ACTIVITY] [task=EVENT[@CONTROL]] [CONTROL[:VIEW[:ROW]]=VALUE ...] [tree:TREE:NODE[:PARENT]=TEXT ...]");
             return 2;
         }
         var activity = new fentefen.activity();
@@ -23,16 +24,32 @@ static class Program
         string task = null, control = string.Empty;
         XmlDocument posted = ScreenDocument();
         XmlNode postedControls = posted.SelectSingleNode("trpi/scri").AppendChild(posted.CreateElement("ci"));
-        foreach (string arg in args.Skip(1).Where(a => a != "async"))
+        foreach (string arg in args.Skip(1).Where(a => a != "async" && a != "inline"))
         {
             string name = arg.Substring(0, arg.IndexOf('=')), value = arg.Substring(arg.IndexOf('=') + 1);
+            string[] parts = name.Split(':');
             if (name == "task")
             {
                 task = value.Split('@')[0];
                 control = value.Contains("@") ? value.Split('@')[1] : string.Empty;
                 continue;
             }
-            string[] parts = name.Split(':');
+            if (name == "deny")
+            {
+                session.DeniedActivities.Add(value);
+                continue;
+            }
+            if (parts[0] == "tree")
+            {
+                var eltTree = (XmlElement)posted.SelectSingleNode("trpi/scri/tree[@n='" + parts[1] + "']")
+                    ?? (XmlElement)posted.SelectSingleNode("trpi/scri").AppendChild(posted.CreateElement("tree"));
+                eltTree.SetAttribute("n", parts[1]);
+                var eltNode = (XmlElement)eltTree.AppendChild(posted.CreateElement("node"));
+                eltNode.SetAttribute("id", parts[2]);
+                eltNode.SetAttribute("p", parts.Length > 3 ? parts[3] : string.Empty);
+                eltNode.InnerText = value;
+                continue;
+            }
             var eltControl = (XmlElement)postedControls.SelectSingleNode("c[@n='" + parts[0] + "']");
             if (eltControl == null)
             {
@@ -64,6 +81,7 @@ static class Program
         try
         {
             var cilbo = screen as CILBO;
+            if (args.Contains("inline")) ((IContext)screen).SetContextValue("ICT_INLINE_TAB", "1");
             if (async && cilbo != null)
             {
                 cilbo.PreProcess1();
@@ -94,6 +112,10 @@ static class Program
                     done = screen.PerformTask(control, task, string.Empty, out url);
                 }
                 Console.WriteLine("task " + task + ": " + (done ? "done" : "not done") + ", target URL: " + url);
+                Console.WriteLine("task type " + session.GetContextValue("SCT_LASTTASK_TYPE") + ", page status " + session.GetContextValue("SCT_SETPAGE_STATUS"));
+                XmlDocument taskData = ScreenDocument();
+                screen.GetTaskData("", task, taskData.SelectSingleNode("trpi/scri"));
+                Console.WriteLine("task data " + task + ": " + taskData.OuterXml);
                 if (!done) exit = 1;
             }
         }
