@@ -5,6 +5,7 @@ using System.Xml ;
 using System.Web ;
 
 using Ramco.VW.RT.Web.Core ;
+using Ramco.VW.RT.Web.Controls ;
 
 #endregion Namespaces.
 
@@ -65,40 +66,7 @@ namespace fentefen
 						case "ashmainsrhiddrelk":
 						case "ashmainsrhiddvalk":
 						case "ashmainsrhiddvllk":
-							this.m_concmbhrashemp_process.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_subprocess.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_buttonbar.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_hub.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_legend.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_or.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchresults.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchsectitle.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_01.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_02.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_03.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_04.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_05.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_06.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_07.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_08.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_09.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_10.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empcode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empinou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empngou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar3.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_corosoledit.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdnguid.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdntimestamp.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhrashemp_newsearchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeecode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeename.RenderAsXML(RenderType.SVG, eleCntrlInfo);
+							this.RenderHeaderControls(eleCntrlInfo, this.m_concmbhrashemp_searchcriteria);
 							this.m_concmbhrashemp_searchcriteria.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							this.m_conmlhrashemp_activitytile.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							this.m_conmlhrashemp_emplydisplaygrid.RenderAsXML(RenderType.XML, eleCntrlInfo);
@@ -106,121 +74,20 @@ namespace fentefen
 						// ash_emp_srhrasea and ash_emp_srhras_s return the tiles and the grid, no combo list.
 						case "ashmainsrhras_sui":
 						case "ashmainsrhraseatr":
-							this.m_concmbhrashemp_process.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_searchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_subprocess.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_buttonbar.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_hub.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_legend.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_or.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchresults.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchsectitle.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_01.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_02.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_03.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_04.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_05.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_06.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_07.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_08.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_09.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_10.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empcode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empinou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empngou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar3.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_corosoledit.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdnguid.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdntimestamp.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhrashemp_newsearchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeecode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeename.RenderAsXML(RenderType.SVG, eleCntrlInfo);
+							this.RenderHeaderControls(eleCntrlInfo, null);
 							this.m_conmlhrashemp_activitytile.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							this.m_conmlhrashemp_emplydisplaygrid.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							break;
 						// ash_emp_srhraspr returns the sub-process combo in place of the search criteria combo.
 						case "ashmainsrhrasprui":
-							this.m_concmbhrashemp_process.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_searchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_buttonbar.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_hub.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_legend.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_or.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchresults.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchsectitle.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_01.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_02.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_03.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_04.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_05.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_06.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_07.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_08.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_09.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_10.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empcode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empinou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empngou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar3.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_corosoledit.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdnguid.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdntimestamp.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhrashemp_newsearchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeecode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeename.RenderAsXML(RenderType.SVG, eleCntrlInfo);
+							this.RenderHeaderControls(eleCntrlInfo, this.m_concmbhrashemp_subprocess);
 							this.m_concmbhrashemp_subprocess.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							this.m_conmlhrashemp_activitytile.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							this.m_conmlhrashemp_emplydisplaygrid.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							break;
 						// ash_emp_srhrempa reads the activity tiles in only, so only the grid comes back.
 						case "ashmainsrhrempalk":
-							this.m_concmbhrashemp_process.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_searchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_concmbhrashemp_subprocess.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_buttonbar.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_hub.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_legend.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_or.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchresults.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_condsphrashemp_searchsectitle.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_01.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_02.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_03.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_04.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_05.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_06.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_07.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_08.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_09.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_10.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empcode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empinou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_empngou.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrchar3.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhidden_hdrint2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_corosoledit.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdnguid.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hdntimestamp.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate1.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhdnhrashemp_hiddendate2.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_conhrashemp_newsearchcriteria.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeecode.RenderAsXML(RenderType.SVG, eleCntrlInfo);
-							this.m_contxthrashemp_employeename.RenderAsXML(RenderType.SVG, eleCntrlInfo);
+							this.RenderHeaderControls(eleCntrlInfo, null);
 							this.m_conmlhrashemp_emplydisplaygrid.RenderAsXML(RenderType.XML, eleCntrlInfo);
 							break;
 						// As on the group hub, these two links send only the hub drop-down grid.
@@ -254,6 +121,55 @@ namespace fentefen
 			{
 				this.FillMessageObject("ashempmain_ui : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" ,"ILBO0017" ,excp.Message);
 				throw new Exception(excp.Message,excp);
+			}
+		}
+
+		/// <summary>
+		/// Renders the header controls that the hub's services map in and out, as SVG. The combo
+		/// whose list the task's service returns is left out; the caller renders it as XML.
+		/// </summary>
+		private void RenderHeaderControls(XmlElement eleCntrlInfo, IControl listCombo)
+		{
+			IControl[] headerControls = new IControl[] {
+				this.m_concmbhrashemp_process,
+				this.m_concmbhrashemp_searchcriteria,
+				this.m_concmbhrashemp_subprocess,
+				this.m_condsphrashemp_buttonbar,
+				this.m_condsphrashemp_hub,
+				this.m_condsphrashemp_legend,
+				this.m_condsphrashemp_or,
+				this.m_condsphrashemp_searchresults,
+				this.m_condsphrashemp_searchsectitle,
+				this.m_conhdnhidden_01,
+				this.m_conhdnhidden_02,
+				this.m_conhdnhidden_03,
+				this.m_conhdnhidden_04,
+				this.m_conhdnhidden_05,
+				this.m_conhdnhidden_06,
+				this.m_conhdnhidden_07,
+				this.m_conhdnhidden_08,
+				this.m_conhdnhidden_09,
+				this.m_conhdnhidden_10,
+				this.m_conhdnhidden_empcode,
+				this.m_conhdnhidden_empinou,
+				this.m_conhdnhidden_empngou,
+				this.m_conhdnhidden_hdrchar1,
+				this.m_conhdnhidden_hdrchar2,
+				this.m_conhdnhidden_hdrchar3,
+				this.m_conhdnhidden_hdrint1,
+				this.m_conhdnhidden_hdrint2,
+				this.m_conhdnhrashemp_corosoledit,
+				this.m_conhdnhrashemp_hdnguid,
+				this.m_conhdnhrashemp_hdntimestamp,
+				this.m_conhdnhrashemp_hiddendate1,
+				this.m_conhdnhrashemp_hiddendate2,
+				this.m_conhrashemp_newsearchcriteria,
+				this.m_contxthrashemp_employeecode,
+				this.m_contxthrashemp_employeename };
+			foreach (IControl control in headerControls)
+			{
+				if (control != listCombo)
+					control.RenderAsXML(RenderType.SVG, eleCntrlInfo);
 			}
 		}
 	}
