@@ -22,7 +22,6 @@ namespace Ramco.VW.RT.Web.Core
         protected bool IsPreProcess2 { get; set; }
         protected bool IsPreProcess3 { get; set; }
         protected string AppStateControl { get; set; }
-        public string ComponentName { get; private set; }
         public string ActivityName { get; private set; }
         public string ILBOCode { get; private set; }
 
@@ -33,7 +32,6 @@ namespace Ramco.VW.RT.Web.Core
 
         protected void LoadILBODefinition(string sComponentName, string sActivityName, string sILBOCode)
         {
-            ComponentName = sComponentName;
             ActivityName = sActivityName;
             ILBOCode = sILBOCode;
         }

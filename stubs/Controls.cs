@@ -18,20 +18,15 @@ namespace Ramco.VW.RT.Web.Core.Controls
         readonly Dictionary<string, object> context = new Dictionary<string, object>();
 
         public string ID { get; private set; }
-        public ControlType Type { get; private set; }
-        public List<string> Views { get; } = new List<string>();
-        public string ZoomTask { get; private set; }
 
         protected virtual bool MultiInstance { get { return false; } }
 
         long Slot(long nInstance) { return MultiInstance ? nInstance : 1; }
 
-        public void SetIdentity(string sControlID, ControlType type) { ID = sControlID; Type = type; }
+        public void SetIdentity(string sControlID, ControlType type) { ID = sControlID; }
 
-        public void AddView(string sViewName, bool bVisible, string sDataType, string sFormat, string sDefault)
-        {
-            if (!Views.Contains(sViewName)) Views.Add(sViewName);
-        }
+        /// <summary>Values are kept by view name as they are set, so a view needs no registering.</summary>
+        public void AddView(string sViewName, bool bVisible, string sDataType, string sFormat, string sDefault) { }
 
         public string GetControlValue(string sViewName)
         {
@@ -73,7 +68,7 @@ namespace Ramco.VW.RT.Web.Core.Controls
 
         public void ClearAll() { values.Clear(); }
 
-        public void SetZoomTask(string sTaskName) { ZoomTask = sTaskName; }
+        public void SetZoomTask(string sTaskName) { }
 
         public void RenderAsXML(RenderType renderType, XmlElement eltParent)
         {
@@ -132,18 +127,11 @@ namespace Ramco.VW.RT.Web.Controls
     public class Multiline : ControlBase
     {
         protected override bool MultiInstance { get { return true; } }
-        public Dictionary<string, Dictionary<string, string>> ColumnProperties { get; } = new Dictionary<string, Dictionary<string, string>>();
-        public int VisibleRowCount { get; private set; }
-        public int PageRowCount { get; private set; }
 
-        public void SetColumnProperties(string sColumn, string sProperty, string sValue)
-        {
-            if (!ColumnProperties.ContainsKey(sColumn)) ColumnProperties[sColumn] = new Dictionary<string, string>();
-            ColumnProperties[sColumn][sProperty] = sValue;
-        }
-
-        public void SetVisibleRowCount(int nRows) { VisibleRowCount = nRows; }
-        public void SetPageRowCount(int nRows) { PageRowCount = nRows; }
+        // Display settings for the client: nothing here renders them.
+        public void SetColumnProperties(string sColumn, string sProperty, string sValue) { }
+        public void SetVisibleRowCount(int nRows) { }
+        public void SetPageRowCount(int nRows) { }
     }
 }
 

@@ -37,10 +37,7 @@ namespace Ramco.VW.RT.Web.Core
         void ResetControls();
     }
 
-    public interface IGlobalVariable
-    {
-        string GetValue();
-    }
+    public interface IGlobalVariable { }
 
     public interface IMessage
     {

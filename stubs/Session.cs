@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
@@ -41,7 +40,7 @@ namespace Ramco.VW.RT.Web.Core
     /// <summary>One service call as the executor built it: each segment's data items with their values.</summary>
     public class ServiceRequest
     {
-        public string Service, ILBO;
+        public string Service;
         public List<RequestSegment> Segments = new List<RequestSegment>();
 
         public string Value(string sSegment, string sDataItem, int row = 0)
@@ -163,7 +162,7 @@ namespace Ramco.VW.RT.Web.Core
         // service executor: the request is built from the mapped controls of the named screen
         public void SetExecutionContext(string sComponent, string sService, string sActivity, string sILBO)
         {
-            current = new ServiceRequest { Service = sService, ILBO = sILBO };
+            current = new ServiceRequest { Service = sService };
         }
 
         public void SetSegmentContext(string sSegment, string sSequence, bool bMultiInstance, FlowAttribute flow, bool bFilling)
