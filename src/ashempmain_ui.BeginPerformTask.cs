@@ -19,7 +19,7 @@ namespace fentefen {
 			// Holds the key returned by SubscribeLink. Every SubscribeData call in the same case
 			// must use this key. It is reassigned in each linking case and is never read across
 			// cases.
-			long lDKEI=0;
+			long lLinkHandle=0;
 			IDataBroker pDataBroker;  IScreenObjectLauncher pScreenObjectLauncher;  IContext pContextObject;
 			// The session manager comes from the ASP.NET session. If the session has expired or
 			// was never set up, this is null. The next line then throws, and that exception is
@@ -70,28 +70,28 @@ namespace fentefen {
 					// a different target from the one that opens.
 					case "ashmainsrhidd_alk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstedtlses","lvpstlsesepselemp", "337696");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstedtlses","lvpstlsesepselemp", "337696");
 						// For grid-bound items, the last argument is a column number of
 						// mlhrashemp_emplydisplaygrid. The values therefore come from the selected
 						// row. INPUT carries the value into the linked screen, and OUTPUT brings
 						// it back into that column when the link returns. Column 38 is used here
 						// in both directions. If the grid's columns are reordered, every number in
 						// this file must be changed to match.
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
 						// For a plain control, the control ID is given twice, once as the control
 						// and once as the view. That is how a single-value hidden field is bound,
 						// as opposed to a grid column.
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
 						// Three target items (hrempcode, hrempcodex and hremployeecodec) all map
 						// to column 7. On return, whichever is written last is the value left in
 						// the column.
-						pDataBroker.SubscribeData(lDKEI, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempcodex", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrhdnempinfoouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrhdnouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcodex", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdnempinfoouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdnouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("lvpstedtlses", "lvpstlsesepselemp", "fentefen", "ashempmain_ui");
 						// iEDKEIExists is checked only after the subscriptions and the traversal
 						// are recorded. Both paths therefore see the same link setup. When it is
@@ -106,8 +106,8 @@ namespace fentefen {
 						// Links to hub screens read csou from column 4 of
 						// mlhrashemp_hubdropdwngrid, not from the employee grid. These tasks do
 						// not need a selected employee row.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "pydsbintrfchub","pydsbintrfchubui", "337477");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "pydsbintrfchub","pydsbintrfchubui", "337477");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
 						reqState.SetTraversal("pydsbintrfchub", "pydsbintrfchubui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -127,16 +127,16 @@ namespace fentefen {
 						// 59, 57 and 58). The target can therefore tell which action column
 						// started it. Keep each pair of column numbers matched when editing any
 						// one of these tasks.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
 						// action_hdnvw and ea_hidden_edit6 use the same column, so both carry the
 						// same action value.
-						pDataBroker.SubscribeData(lDKEI, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
+						pDataBroker.SubscribeData(lLinkHandle, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
 						reqState.SetTraversal("hrmsempprimassact", "hrmsempprimassgnui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -148,21 +148,21 @@ namespace fentefen {
 						// one goes with its target pair. The same pair always uses the same string
 						// wherever it appears in this file, for example "337668" for the
 						// assignment screen.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnempi","perinempivestatusm", "1692");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnempi","perinempivestatusm", "1692");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
 						// hdnhidden_01 and hdnhidden_02 hold the date and time format values for
 						// the session. They are passed under whatever item name each target
 						// expects (dateformat, datefmt, dtfmt, hrdateformat, and so on). The
 						// control stays the same; only the target's item name changes.
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
 						// The guid and timestamp hidden fields of this screen are passed on to the
 						// target, in most cases next to the employee code.
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnempi", "perinempivestatusm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -173,13 +173,13 @@ namespace fentefen {
 						break;
 					case "ashmainsrhidd21lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmtnaccddtl","empinacdtmmtnacdtl", "337713");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hidden4", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
-						pDataBroker.SubscribeData(lDKEI, "hrempcode1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmtnaccddtl","empinacdtmmtnacdtl", "337713");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hidden4", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcode1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
 						reqState.SetTraversal("empinmtnaccddtl", "empinacdtmmtnacdtl", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -191,14 +191,14 @@ namespace fentefen {
 						// ashmainsrhiddi2lk. hraction1 and hrhdn_mode are bound to column 57, 56
 						// or 59 depending on the task. One control on the target can thus show
 						// different actions. Change the column pair together.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
-						pDataBroker.SubscribeData(lDKEI, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
+						pDataBroker.SubscribeData(lLinkHandle, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
 						reqState.SetTraversal("perinmeai", "perinmeaiui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -206,15 +206,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddadlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnperi","perinperimomtnperm", "1679");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsoudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hiddenecsoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "hiddenguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hiddentimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnperi","perinperimomtnperm", "1679");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsoudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddenecsoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddenguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddentimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("perinmtnperi", "perinperimomtnperm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -225,13 +225,13 @@ namespace fentefen {
 						// Here csou is subscribed as OUTPUT only, while the other keys are sent
 						// in. The linked screen can therefore write the org-unit value back into
 						// column 38 of the selected row.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinrecmast","easetmastmmmnemast", "5730");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinrecmast","easetmastmmmnemast", "5730");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinrecmast", "easetmastmmmnemast", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -239,15 +239,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddaflk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstautlapp","lvpstlappmmlvappz", "2384");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "csouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstautlapp","lvpstlappmmlvappz", "2384");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("lvpstautlapp", "lvpstlappmmlvappz", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -255,14 +255,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddailk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
-						pDataBroker.SubscribeData(lDKEI, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "56");
+						pDataBroker.SubscribeData(lLinkHandle, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
 						reqState.SetTraversal("perinmeai", "perinmeaiui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -270,11 +270,11 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddallk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstautlcas","lvpstlcasmmleavcas", "336237");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
-						pDataBroker.SubscribeData(lDKEI, "hrsch_empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstautlcas","lvpstlcasmmleavcas", "336237");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
+						pDataBroker.SubscribeData(lLinkHandle, "hrsch_empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
 						reqState.SetTraversal("lvpstautlcas", "lvpstlcasmmleavcas", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -286,20 +286,20 @@ namespace fentefen {
 						// with the same key string. Only this one also sends hdnhidden_hdrchar1 as
 						// hrhdntext1. The target gets that value only when it is opened from this
 						// task.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnmcictc", "337484");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnmcictc", "337484");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
 						// csouinstance, hrempinouid and hrhdntext3 all come back into column 38
 						// along with csou. After return, column 38 holds whichever of them is
 						// written last.
-						pDataBroker.SubscribeData(lDKEI, "csouinstance", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hremploymentunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrhdntext1", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_hdrchar1", "hdnhidden_hdrchar1");
-						pDataBroker.SubscribeData(lDKEI, "hrhdntext3", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrorgstunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hremploymentunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdntext1", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_hdrchar1", "hdnhidden_hdrchar1");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdntext3", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrorgstunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("compnrecectcdtls", "compnmcictc", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -313,15 +313,15 @@ namespace fentefen {
 						// This task and ashmainsrhiddpplk open the same compensation screen with
 						// the same subscriptions, except that ashmainsrhiddpplk also sends
 						// hrhdntext1.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnrecectc", "336593");
-						pDataBroker.SubscribeData(lDKEI, "compnou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "datefrmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "recempcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "recempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnrecectc", "336593");
+						pDataBroker.SubscribeData(lLinkHandle, "compnou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "datefrmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "recempcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "recempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
 						reqState.SetTraversal("compnrecectcdtls", "compnrecectc", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -329,14 +329,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddcdlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmtnctrtdtl","empinctrctmmtctrct", "337725");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
-						pDataBroker.SubscribeData(lDKEI, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmtnctrtdtl","empinctrctmmtctrct", "337725");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("empinmtnctrtdtl", "empinctrctmmtctrct", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -344,17 +344,17 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddcelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvchgrepr","empmvchgmoemprepr", "2013");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "movementou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
-						pDataBroker.SubscribeData(lDKEI, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvchgrepr","empmvchgmoemprepr", "2013");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "movementou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						pDataBroker.SubscribeData(lLinkHandle, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empmvchgrepr", "empmvchgmoemprepr", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -365,14 +365,14 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddd3lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnpyac","perinpyacmopyachm", "1608");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "datefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "ecsouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnpyac","perinpyacmopyachm", "1608");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "datefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnpyac", "perinpyacmopyachm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -383,17 +383,17 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddddlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtniden","perinidenmoaddphym", "368");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtniden","perinidenmoaddphym", "368");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
 						// Some target data item names contain spaces and punctuation, such as
 						// "date format" and "emp. code setup ou". They are matched as literal
 						// strings, so they must stay exactly as the target defines them.
-						pDataBroker.SubscribeData(lDKEI, "date format", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "emp. code setup ou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employee code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ou id", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "time stamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "date format", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "emp. code setup ou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employee code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ou id", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "time stamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtniden", "perinidenmoaddphym", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -404,8 +404,8 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddeblk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsrehub","hrmsrehub", "337501");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsrehub","hrmsrehub", "337501");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
 						reqState.SetTraversal("hrmsrehub", "hrmsrehub", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -413,16 +413,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddeclk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnconi","perinconimorecconi", "1931");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodestuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnconi","perinconimorecconi", "1931");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodestuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnconi", "perinconimorecconi", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -433,18 +433,18 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddeflk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstmtnlvtr","lvpstmtnlvtran", "11977");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "empinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrempinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "leaveadminou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
-						pDataBroker.SubscribeData(lDKEI, "text2", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstmtnlvtr","lvpstmtnlvtran", "11977");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "empinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "leaveadminou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
+						pDataBroker.SubscribeData(lLinkHandle, "text2", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("lvpstmtnlvtr", "lvpstmtnlvtran", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -462,15 +462,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddejlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstperladj","lvpstladjepselempa", "337688");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrhdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "52");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstperladj","lvpstladjepselempa", "337688");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "52");
 						reqState.SetTraversal("lvpstperladj", "lvpstladjepselempa", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -492,16 +492,16 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddeolk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewconi","perinconimoselconv", "1713");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeecodesetupunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewconi","perinconimoselconv", "1713");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecodesetupunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewconi", "perinconimoselconv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -509,15 +509,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhidderlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnlang","perinlangmomodlanm", "1700");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "empcodstuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnlang","perinlangmomodlanm", "1700");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodstuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnlang", "perinlangmomodlanm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -525,14 +525,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddeslk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvemsep","empmvemsepmopersep", "1976");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvemsep","empmvemsepmopersep", "1976");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empmvemsep", "empmvemsepmopersep", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -540,14 +540,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddetlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrectmcd","empinmntcmontmcn1", "1279");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "empunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnorgunitid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrectmcd","empinmntcmontmcn1", "1279");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "empunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnorgunitid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empinrectmcd", "empinmntcmontmcn1", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -555,14 +555,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddevlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewpyac","perinpyacmoselachv", "2007");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "datefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "ecsouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewpyac","perinpyacmoselachv", "2007");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "datefmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewpyac", "perinpyacmoselachv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -571,14 +571,14 @@ namespace fentefen {
 					case "ashmainsrhiddewlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						// Same target as ashmainsrhidd_mlk, with column 59 as the action column.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
-						pDataBroker.SubscribeData(lDKEI, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
+						pDataBroker.SubscribeData(lLinkHandle, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
 						reqState.SetTraversal("hrmsempprimassact", "hrmsempprimassgnui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -586,8 +586,8 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddhulk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmstmghbact","hrmstmghbui", "337692");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmstmghbact","hrmstmghbui", "337692");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
 						reqState.SetTraversal("hrmstmghbact", "hrmstmghbui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -596,14 +596,14 @@ namespace fentefen {
 					case "ashmainsrhiddi2lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						// Same target as ashmainsrhidd2elk, with column 59 in place of 57.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
-						pDataBroker.SubscribeData(lDKEI, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmeai","perinmeaiui", "337659");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hraction1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_mode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "59");
+						pDataBroker.SubscribeData(lLinkHandle, "hrsrchempcdorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
 						reqState.SetTraversal("perinmeai", "perinmeaiui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -614,13 +614,13 @@ namespace fentefen {
 						// The hdnhidden_04 value is sent here under the name hrhdnhidden5. Other
 						// tasks send the same control as an activity name or flag, so the item
 						// name depends on the target, not on the control.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempmvextint","hrmsempmvextintui", "337034");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "hremployee_code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrhdnhidden5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempmvextint","hrmsempmvextintui", "337034");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployee_code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdnhidden5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("hrmsempmvextint", "hrmsempmvextintui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -628,16 +628,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddihlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewehob","perinehobvemodhobv", "1795");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewehob","perinehobvemodhobv", "1795");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewehob", "perinehobvemodhobv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -648,12 +648,12 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddl2lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstreqlcas","lvpstlcasmmlvcash", "337714");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstreqlcas","lvpstlcasmmlvcash", "337714");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
 						reqState.SetTraversal("lvpstreqlcas", "lvpstlcasmmlvcash", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -661,12 +661,12 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddlalk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvprovewajhs","lvproajhsmvadjhist", "337706");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvprovewajhs","lvproajhsmvadjhist", "337706");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
 						reqState.SetTraversal("lvprovewajhs", "lvproajhsmvadjhist", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -677,16 +677,16 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddmclk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnmcictc", "337484");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "csouinstance", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hremploymentunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrhdntext3", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrorgstunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnmcictc", "337484");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hremploymentunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdntext3", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrorgstunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("compnrecectcdtls", "compnmcictc", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -697,16 +697,16 @@ namespace fentefen {
 						// The target activity and screen names are the same string. The calling
 						// screen name is taken from hdnhidden_04, so the target can tell where it
 						// was opened from.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsmtmd","hrmsmtmd", "337260");
-						pDataBroker.SubscribeData(lDKEI, "callingscreenname_hdn", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdnempcdsetup", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "md_date_format", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsmtmd","hrmsmtmd", "337260");
+						pDataBroker.SubscribeData(lLinkHandle, "callingscreenname_hdn", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnempcdsetup", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "md_date_format", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
 						// Both md_employe_code and md_employeecode return into column 7, so the
 						// value written last is the one that stays.
-						pDataBroker.SubscribeData(lDKEI, "md_employe_code", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "md_employecode_set", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "md_employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "md_employe_code", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "md_employecode_set", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "md_employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
 						reqState.SetTraversal("hrmsmtmd", "hrmsmtmd", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -715,14 +715,14 @@ namespace fentefen {
 					case "ashmainsrhiddmelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						// Same target as ashmainsrhidd_mlk, with column 57 as the action column.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
-						pDataBroker.SubscribeData(lDKEI, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
+						pDataBroker.SubscribeData(lLinkHandle, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "57");
 						reqState.SetTraversal("hrmsempprimassact", "hrmsempprimassgnui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -730,12 +730,12 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddmrlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmgrdtlempwse","empinmgepmmgepdtl", "337710");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hhrouinstance1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hractivity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinmgrdtlempwse","empinmgepmmgepdtl", "337710");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hhrouinstance1", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hractivity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
 						reqState.SetTraversal("empinmgrdtlempwse", "empinmgepmmgepdtl", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -743,14 +743,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddoelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinreceoem","perineoemmmemoldem", "5728");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodeorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcodeorgunitcd", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrhidden_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinreceoem","perineoemmmemoldem", "5728");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodeorgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodeorgunitcd", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhidden_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
 						reqState.SetTraversal("perinreceoem", "perineoemmmemoldem", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -759,14 +759,14 @@ namespace fentefen {
 					case "ashmainsrhiddpalk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						// Same target as ashmainsrhidd_mlk, with column 58 as the action column.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
-						pDataBroker.SubscribeData(lDKEI, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "58");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "58");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "hrmsempprimassact","hrmsempprimassgnui", "337668");
+						pDataBroker.SubscribeData(lLinkHandle, "action_hdnvw", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "58");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_empinou_hdn", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_edit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_employeecode_list", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hdncsou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "ea_hidden_edit6", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "58");
 						reqState.SetTraversal("hrmsempprimassact", "hrmsempprimassgnui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -774,12 +774,12 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddpelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrecempr","empinemprmmempprob", "337700");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrorgunitmscs", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrecempr","empinemprmmempprob", "337700");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hhrouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecodec", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrorgunitmscs", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
 						reqState.SetTraversal("empinrecempr", "empinemprmmempprob", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -787,16 +787,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddpplk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnrecectc", "336593");
-						pDataBroker.SubscribeData(lDKEI, "compnou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "datefrmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrhdntext1", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_hdrchar1", "hdnhidden_hdrchar1");
-						pDataBroker.SubscribeData(lDKEI, "recempcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "recempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "compnrecectcdtls","compnrecectc", "336593");
+						pDataBroker.SubscribeData(lLinkHandle, "compnou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "datefrmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdntext1", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_hdrchar1", "hdnhidden_hdrchar1");
+						pDataBroker.SubscribeData(lLinkHandle, "recempcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "recempname", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
 						reqState.SetTraversal("compnrecectcdtls", "compnrecectc", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -807,17 +807,17 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddptlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmviniprtr","empmvinimoempprtr", "1978");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmviniprtr","empmvinimoempprtr", "1978");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
 						// hrcurrempinfo and moveouid both return into column 50. The column is
 						// shared, so the last write is the one that stays.
-						pDataBroker.SubscribeData(lDKEI, "hrcurrempinfo", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "moveouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "hrcurrempinfo", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "moveouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empmviniprtr", "empmvinimoempprtr", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -825,16 +825,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvrecxint","empmveintmaextintv", "5485");
-						pDataBroker.SubscribeData(lDKEI, "cilbodateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvrecxint","empmveintmaextintv", "5485");
+						pDataBroker.SubscribeData(lLinkHandle, "cilbodateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
 						// Column 11 is read only by this link.
-						pDataBroker.SubscribeData(lDKEI, "cilbodoj", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "11");
-						pDataBroker.SubscribeData(lDKEI, "cilboecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "hrhdnhidden5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "cilbodoj", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "11");
+						pDataBroker.SubscribeData(lLinkHandle, "cilboecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdnhidden5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
 						reqState.SetTraversal("empmvrecxint", "empmveintmaextintv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -842,15 +842,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrflk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnfmly","perinfmlymoselflym", "1719");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "tmfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnfmly","perinfmlymoselflym", "1719");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "tmfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("perinmtnfmly", "perinfmlymoselflym", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -858,16 +858,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrilk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnehob","perinehobmomodhobm", "1794");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnehob","perinehobmomodhobm", "1794");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnehob", "perinehobmomodhobm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -875,15 +875,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrllk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstregelev","lvpstelevepselemp", "5731");
-						pDataBroker.SubscribeData(lDKEI, "cilboempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "lvpstregelev","lvpstelevepselemp", "5731");
+						pDataBroker.SubscribeData(lLinkHandle, "cilboempcode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "51");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("lvpstregelev", "lvpstelevepselemp", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -891,14 +891,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrnlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrecnom","empinnommorecnomdt", "5497");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employmentunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinrecnom","empinnommorecnomdt", "5497");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employmentunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empinrecnom", "empinnommorecnomdt", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -906,15 +906,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddrrlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnrefi","perinrefimoaddref", "1791");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnrefi","perinrefimoaddref", "1791");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnrefi", "perinrefimoaddref", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -928,14 +928,14 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddrwlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnrecw","perinrecwmoselorgm", "1627");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinmtnrecw","perinrecwmoselorgm", "1627");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinmtnrecw", "perinrecwmoselorgm", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -943,14 +943,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddsalk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvzemau","empmvemauemoperaut", "2010");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnorgunitid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvzemau","empmvemauemoperaut", "2010");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnorgunitid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("empmvzemau", "empmvemauemoperaut", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -958,14 +958,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddsvlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvvewsepn","empmvsepnvevewsepn", "2017");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnorgunitid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvvewsepn","empmvsepnvevewsepn", "2017");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnorgunitid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("empmvvewsepn", "empmvsepnvevewsepn", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -979,14 +979,14 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddtalk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvautprtr","empmvautmoempprtr", "1974");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvautprtr","empmvautmoempprtr", "1974");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empmvautprtr", "empmvautmoempprtr", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -994,14 +994,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddtvlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvvewprtr","empmvvewmoempprtr", "1972");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvvewprtr","empmvvewmoempprtr", "1972");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "moveouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "50");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("empmvvewprtr", "empmvvewmoempprtr", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1009,8 +1009,8 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddublk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "pydsbpyrldshbrd","pydsbpyrldshbrdadmin", "337467");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "pydsbpyrldshbrd","pydsbpyrldshbrdadmin", "337467");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_hubdropdwngrid", "4");
 						reqState.SetTraversal("pydsbpyrldshbrd", "pydsbpyrldshbrdadmin", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1021,12 +1021,12 @@ namespace fentefen {
 						break;
 					case "ashmainsrhiddvalk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "view_attached_docume","vw_atta_doc", "337000");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "employee_code_setup_unit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "hdn_emp_ou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "hrhdn_activityname", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
-						pDataBroker.SubscribeData(lDKEI, "vd_employe_code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "view_attached_docume","vw_atta_doc", "337000");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "employee_code_setup_unit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_emp_ou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "hrhdn_activityname", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_04", "hdnhidden_04");
+						pDataBroker.SubscribeData(lLinkHandle, "vd_employe_code", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
 						reqState.SetTraversal("view_attached_docume", "vw_atta_doc", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1034,14 +1034,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvelk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewsopi","perinsopivevewsumv", "1698");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "hremployeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hroudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "hrsetupoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewsopi","perinsopivevewsumv", "1698");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "hremployeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hroudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "hrsetupoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewsopi", "perinsopivevewsumv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1049,15 +1049,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvflk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewfmly","perinfmlymoselflyv", "1720");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "tmfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewfmly","perinfmlymoselflyv", "1720");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "tmfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("perinvewfmly", "perinfmlymoselflyv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1065,15 +1065,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvilk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewempi","perinempivestatusv", "1747");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewempi","perinempivestatusv", "1747");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetuporgunit", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewempi", "perinempivestatusv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1081,14 +1081,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvllk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewlang","perinlangvevewlanv", "1701");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetup", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewlang","perinlangvevewlanv", "1701");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetup", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewlang", "perinlangvevewlanv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1096,16 +1096,16 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvrlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewrefi","perinrefimovieref", "1790");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
-						pDataBroker.SubscribeData(lDKEI, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewrefi","perinrefimovieref", "1790");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "employeename", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "8");
+						pDataBroker.SubscribeData(lLinkHandle, "employeetype", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "9");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewrefi", "perinrefimovieref", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1113,14 +1113,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddvwlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewrecw","perinrecwmoselorgv", "1721");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewrecw","perinrecwmoselorgv", "1721");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dtfmt", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewrecw", "perinrecwmoselorgv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1128,15 +1128,15 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddw2lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewperi","perinperimovewperv", "1681");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "ecsoudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hiddenecsoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "hiddenguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hiddentimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewperi","perinperimovewperv", "1681");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "ecsoudesc", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddenecsoucode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddenguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hiddentimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_02", "hdnhidden_02");
 						reqState.SetTraversal("perinvewperi", "perinperimovewperv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1154,14 +1154,14 @@ namespace fentefen {
 						return pScreenObjectLauncher.BeginLaunchScreenObject(cb,reqState);
 					case "ashmainsrhiddw4lk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewiden","perinidenvevewphyv", "1796");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
-						pDataBroker.SubscribeData(lDKEI, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
-						pDataBroker.SubscribeData(lDKEI, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
-						pDataBroker.SubscribeData(lDKEI, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "perinvewiden","perinidenvevewphyv", "1796");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_01", "hdnhidden_01");
+						pDataBroker.SubscribeData(lLinkHandle, "empcodesetupou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "45");
+						pDataBroker.SubscribeData(lLinkHandle, "employeecode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "ouid", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "39");
+						pDataBroker.SubscribeData(lLinkHandle, "timestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
 						reqState.SetTraversal("perinvewiden", "perinidenvevewphyv", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1171,12 +1171,12 @@ namespace fentefen {
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
 						// Apart from hrempcodex, every item is OUTPUT. The target mostly writes
 						// columns 38 and 46 back, and both hrempmv and hrempunit target column 46.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvauthemch","empmvauthemmvchlst", "336588");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hrempmv", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
-						pDataBroker.SubscribeData(lDKEI, "hrempunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empmvauthemch","empmvauthemmvchlst", "336588");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempcodex", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempinouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempmv", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
+						pDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "46");
 						reqState.SetTraversal("empmvauthemch", "empmvauthemmvchlst", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1191,14 +1191,14 @@ namespace fentefen {
 					// hdnhidden_empinou.
 					case "ashmainsrhras_ehp":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","HELP");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinhpempl","empinempothlpem1", "1334");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","hdnhidden_empinou", "hdnhidden_empinou");
-						pDataBroker.SubscribeData(lDKEI, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hdnorstouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","hdnhidden_empinou", "hdnhidden_empinou");
-						pDataBroker.SubscribeData(lDKEI, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_empngou", "hdnhidden_empngou");
-						pDataBroker.SubscribeData(lDKEI, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
-						pDataBroker.SubscribeData(lDKEI, "mlemployeecode", FlowAttribute.INPUT, false, "ashempmain_ui","txthrashemp_employeecode", "txthrashemp_employeecode");
-						pDataBroker.SubscribeData(lDKEI, "mlemployeename", FlowAttribute.INPUT, false, "ashempmain_ui","txthrashemp_employeename", "txthrashemp_employeename");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "empinhpempl","empinempothlpem1", "1334");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","hdnhidden_empinou", "hdnhidden_empinou");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnguid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnorstouid", FlowAttribute.OUTPUT, false, "ashempmain_ui","hdnhidden_empinou", "hdnhidden_empinou");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnouid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_empngou", "hdnhidden_empngou");
+						pDataBroker.SubscribeData(lLinkHandle, "hdntimestamp", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdntimestamp", "hdnhrashemp_hdntimestamp");
+						pDataBroker.SubscribeData(lLinkHandle, "mlemployeecode", FlowAttribute.INPUT, false, "ashempmain_ui","txthrashemp_employeecode", "txthrashemp_employeecode");
+						pDataBroker.SubscribeData(lLinkHandle, "mlemployeename", FlowAttribute.INPUT, false, "ashempmain_ui","txthrashemp_employeename", "txthrashemp_employeename");
 						reqState.SetTraversal("empinhpempl", "empinempothlpem1", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1210,10 +1210,10 @@ namespace fentefen {
 						// the combo control with a separate view name (hhrhdnvw_serchcri_code),
 						// not the control ID repeated. This passes the criteria code, while the
 						// next binding passes the displayed name.
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "fentefen","ashempsearch_ui", "337680");
-						pDataBroker.SubscribeData(lDKEI, "hdn_numsearchcriteria", FlowAttribute.INPUT, false, "ashempmain_ui","cmbhrashemp_searchcriteria", "hhrhdnvw_serchcri_code");
-						pDataBroker.SubscribeData(lDKEI, "hdnesc_guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
-						pDataBroker.SubscribeData(lDKEI, "hresc_searchcriterianame", FlowAttribute.INPUT, false, "ashempmain_ui","cmbhrashemp_searchcriteria", "cmbhrashemp_searchcriteria");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "fentefen","ashempsearch_ui", "337680");
+						pDataBroker.SubscribeData(lLinkHandle, "hdn_numsearchcriteria", FlowAttribute.INPUT, false, "ashempmain_ui","cmbhrashemp_searchcriteria", "hhrhdnvw_serchcri_code");
+						pDataBroker.SubscribeData(lLinkHandle, "hdnesc_guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hresc_searchcriterianame", FlowAttribute.INPUT, false, "ashempmain_ui","cmbhrashemp_searchcriteria", "cmbhrashemp_searchcriteria");
 						reqState.SetTraversal("fentefen", "ashempsearch_ui", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);
@@ -1230,15 +1230,15 @@ namespace fentefen {
 						break;
 					case "ashmainsrhrashhlk":
 						pContextObject.SetContextValue("SCT_LASTTASK_TYPE","LINK");
-						lDKEI = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "rtbssexpsub","rtbssexpemppopup", "337549");
-						pDataBroker.SubscribeData(lDKEI, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						lLinkHandle = pDataBroker.SubscribeLink("fentefen", "ashempmain_ui", "rtbssexpsub","rtbssexpemppopup", "337549");
+						pDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
 						// hreb_hdn_csou reads column 5, not column 38 as csou does in most links.
 						// Only the returning csou and hreb_hdn_empinou use column 38.
-						pDataBroker.SubscribeData(lDKEI, "hreb_hdn_char5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_10", "hdnhidden_10");
-						pDataBroker.SubscribeData(lDKEI, "hreb_hdn_csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
-						pDataBroker.SubscribeData(lDKEI, "hreb_hdn_empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
-						pDataBroker.SubscribeData(lDKEI, "hreb_hdn_empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
-						pDataBroker.SubscribeData(lDKEI, "hreb_hdn_guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
+						pDataBroker.SubscribeData(lLinkHandle, "hreb_hdn_char5", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhidden_10", "hdnhidden_10");
+						pDataBroker.SubscribeData(lLinkHandle, "hreb_hdn_csou", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "5");
+						pDataBroker.SubscribeData(lLinkHandle, "hreb_hdn_empcode", FlowAttribute.INPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "7");
+						pDataBroker.SubscribeData(lLinkHandle, "hreb_hdn_empinou", FlowAttribute.OUTPUT, false, "ashempmain_ui","mlhrashemp_emplydisplaygrid", "38");
+						pDataBroker.SubscribeData(lLinkHandle, "hreb_hdn_guid", FlowAttribute.INPUT, false, "ashempmain_ui","hdnhrashemp_hdnguid", "hdnhrashemp_hdnguid");
 						reqState.SetTraversal("rtbssexpsub", "rtbssexpemppopup", "fentefen", "ashempmain_ui");
 						if (iEDKEIExists) {
 							return base.BeginPerformTask(cb, reqState);

@@ -20,7 +20,7 @@ public override IAsyncResult BeginPerformTask(AsyncCallback cb, VWRequestState r
 try
 {
 // Stays 0 for cases that call a service or complete at once; only link cases assign it.
-long lEDKEI=0;
+long lLinkHandle=0;
 IDataBroker oDB;
 IScreenObjectLauncher oSOL;
 IMessageObject oME;
@@ -76,20 +76,20 @@ case "ashmainsnhrashsui":
 case "ashmainsnhidd_alk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// SubscribeLink must come before the SubscribeData calls. It returns the key that ties each
-	// following data mapping to this particular link. lEDKEI is reassigned per case, so mappings
+	// following data mapping to this particular link. lLinkHandle is reassigned per case, so mappings
 	// from one case never share a key with another case.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvauthemch", "empmvselauemmvchlst","336590");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvauthemch", "empmvselauemmvchlst","336590");
 	// The SubscribeData arguments are, in order: link key, target field name, flow direction, a
 	// flag passed as false throughout this file, source screen, source control, and source column
 	// or view. In this case csou is sent with flowIn, while the other fields here use flowInOut.
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
 	// The same grid column "7" already fed csou above. One source value can be mapped to several
 	// target fields, so keep both lines if the column changes.
-	oDB.SubscribeData(lEDKEI,"hhrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hhrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	// SetTraversal takes the target component and screen first, then the source component and
 	// screen. Here that means empmvauthemch / empmvselauemmvchlst is opened from fentefen /
 	// ashgrpmain_ui. The target pair must match the pair given to SubscribeLink above, or the
@@ -105,11 +105,11 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhidd_blk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "perinemptags", "perinemptagsui","337722");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "perinemptags", "perinemptagsui","337722");
 	// The tags screen receives csou, employmentunit and hdn_emou from columns "7", "14" and "8".
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"employmentunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hdn_emou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"employmentunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hdn_emou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
 	reqState.SetTraversal("perinemptags", "perinemptagsui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -120,11 +120,11 @@ case "ashmainsnhidd_elk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// hrhdrempsetupunit_hdnvw reads column "8", unlike the employee-unit fields of other links,
 	// which read "15".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "perinempconfirprc", "perinempconproc","337690");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrhdrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrhdrempsetupunit_hdnvw", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "perinempconfirprc", "perinempconproc","337690");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrhdrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrhdrempsetupunit_hdnvw", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
 	reqState.SetTraversal("perinempconfirprc", "perinempconproc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -136,17 +136,17 @@ case "ashmainsnhidd_llk":
 	// Along with the usual date-format and time-format fields, this link sends the screen's hidden
 	// guid and timestamp fields. csouinstance here reads column "20", while the akk-style movement
 	// link above reads it from column "19".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstautlapp", "lvpstlappmmlvappz","2384");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstautlapp", "lvpstlappmmlvappz","2384");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
 	// Throughout this file, hdnhidden_01 feeds date-format fields and hdnhidden_02 feeds
 	// time-format fields, whatever name the target uses (hrdateformat, dateformat, md_date_format,
 	// date_format). hdnhidden_04 is mapped to activity names, activity flags, hdn_orghry3,
 	// hdn_edit1 and callingscreenname_hdn, depending on the target.
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-	oDB.SubscribeData(lEDKEI,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	oDB.SubscribeData(lLinkHandle,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
 	reqState.SetTraversal("lvpstautlapp", "lvpstlappmmlvappz", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -157,12 +157,12 @@ case "ashmainsnhidd_mlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// hhrouinstance1 and csou both take column "7". This link and the manager link further down
 	// use the same mappings toward different targets.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmtnmgrdtl", "empinmnmgrmmtnmgr","337726");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hhrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hractivity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmtnmgrdtl", "empinmnmgrmmtnmgr","337726");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hhrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hractivity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("empinmtnmgrdtl", "empinmnmgrmmtnmgr", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -174,12 +174,12 @@ case "ashmainsnhidd_rlk":
 	// The hrouinstance value for this leave link comes from column "20". The leave eligibility
 	// link further down reads hrouinstance from column "21", so the column is fixed per target and
 	// is not shared.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstregelev", "lvpstelevepselemp","5731");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstregelev", "lvpstelevepselemp","5731");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("lvpstregelev", "lvpstelevepselemp", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -190,8 +190,8 @@ case "ashmainsnhidd_slk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Only csou is passed to this target. The remaining context must come from the target's own
 	// loading.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkempcrt", "hrmseiblkempcrtui","337644");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkempcrt", "hrmseiblkempcrtui","337644");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	reqState.SetTraversal("hrmseiblkempcrt", "hrmseiblkempcrtui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -200,10 +200,10 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhidd_vlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinvwemphir", "empinemphir","337290");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"employee_unit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hdn_orghry3", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinvwemphir", "empinemphir","337290");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"employee_unit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hdn_orghry3", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
 	reqState.SetTraversal("empinvwemphir", "empinemphir", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -216,19 +216,19 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 // has to be made in all four cases.
 case "ashmainsnhidd2alk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	// hdn_int2 and hr_client both read column "8" with flowIn. hdn_int1 and csou both read column
 	// "7". The target receives the same value under two names.
-	oDB.SubscribeData(lEDKEI,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
 	// Column "27" is what separates this action from its three siblings; it is the only mapping
 	// that differs among them.
-	oDB.SubscribeData(lEDKEI,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "27");
-	oDB.SubscribeData(lEDKEI,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "27");
+	oDB.SubscribeData(lLinkHandle,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("hrmseiblkbsepinf", "hrmseiblkempsepdtui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -237,15 +237,15 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhidd2vlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "28");
-	oDB.SubscribeData(lEDKEI,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "28");
+	oDB.SubscribeData(lLinkHandle,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("hrmseiblkbsepinf", "hrmseiblkempsepdtui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -255,10 +255,10 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddallk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Only three fields go to this leave target, and hrouinstance reads column "20".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstautlcas", "lvpstlcasmmleavcas","336237");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstautlcas", "lvpstlcasmmleavcas","336237");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
 	reqState.SetTraversal("lvpstautlcas", "lvpstlcasmmleavcas", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -269,11 +269,11 @@ case "ashmainsnhiddbplk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// employeeunit and hrempunit_hdnvw come from different columns ("15" and "7") even though the
 	// names look related.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "movpromtrans", "bulkpromtrans","337650");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"employeeunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrempunit_hdnvw", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "movpromtrans", "bulkpromtrans","337650");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"employeeunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrempunit_hdnvw", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	reqState.SetTraversal("movpromtrans", "bulkpromtrans", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -282,15 +282,15 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddbslk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "25");
-	oDB.SubscribeData(lEDKEI,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "25");
+	oDB.SubscribeData(lLinkHandle,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("hrmseiblkbsepinf", "hrmseiblkempsepdtui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -299,12 +299,12 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddcdlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmtnctrtdtl", "empinctrctmmtctrct","337725");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmtnctrtdtl", "empinctrctmmtctrct","337725");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("empinmtnctrtdtl", "empinctrctmmtctrct", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -314,12 +314,12 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddcelk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// hhrouinstance reads column "19", the same column the movement links use for csouinstance.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvchgrepr", "empmvchgepselrepr","337715");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hhrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvchgrepr", "empmvchgepselrepr","337715");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hhrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("empmvchgrepr", "empmvchgepselrepr", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -330,11 +330,11 @@ case "ashmainsnhiddcllk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// hrcompnouid reads column "21". The leave calendar links share this column and the date- and
 	// time-format fields.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefcrelcal", "lvdeflcalmmcalc","337707");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefcrelcal", "lvdeflcalmmcalc","337707");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("lvdefcrelcal", "lvdeflcalmmcalc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -345,14 +345,14 @@ case "ashmainsnhiddcolk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Compensation links pass both hhrempinfoouid (or hrempinfoouid) and csou from column "7", and
 	// hrcompenunit from "15".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "compnauthectcdtls", "compnselauthectc","336595");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_edit1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hhrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrcompenunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "compnauthectcdtls", "compnselauthectc","336595");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_edit1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hhrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrcompenunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("compnauthectcdtls", "compnselauthectc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -366,15 +366,15 @@ case "ashmainsnhidde_lk":
 	return oSessionManager.SetAsyncCompleted(new VWResponseState());
 case "ashmainsnhidde7lk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "compnrecectcdtls", "compnselectc","337689");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_edit1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrcompenunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-	oDB.SubscribeData(lEDKEI,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "compnrecectcdtls", "compnselectc","337689");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_edit1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrcompenunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempinfoouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	oDB.SubscribeData(lLinkHandle,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
 	reqState.SetTraversal("compnrecectcdtls", "compnselectc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -396,10 +396,10 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddehlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmsrehub", "hrmsrehub","337501");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmsrehub", "hrmsrehub","337501");
 	// The hub links read column "4" of mlhrashgrp_hubdropdwngrid, not the group display grid used
 	// by every other link.
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
 	reqState.SetTraversal("hrmsrehub", "hrmsrehub", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -408,8 +408,8 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddeilk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmstmghbact", "hrmstmghbui","337692");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmstmghbact", "hrmstmghbui","337692");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
 	reqState.SetTraversal("hrmstmghbact", "hrmstmghbui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -418,8 +418,8 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddeklk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "pydsbpyrldshbrd", "pydsbpyrldshbrdadmin","337467");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "pydsbpyrldshbrd", "pydsbpyrldshbrdadmin","337467");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
 	reqState.SetTraversal("pydsbpyrldshbrd", "pydsbpyrldshbrdadmin", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -428,8 +428,8 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddellk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "pydsbintrfchub", "pydsbintrfchubui","337477");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "pydsbintrfchub", "pydsbintrfchubui","337477");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
 	reqState.SetTraversal("pydsbintrfchub", "pydsbintrfchubui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -452,12 +452,12 @@ case "ashmainsnhiddeslk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// hrhdnouid reads column "21" here, but the leave session link below reads hrhdnouid from
 	// column "7".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstperladj", "lvpstladjepselempa","337688");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-	oDB.SubscribeData(lEDKEI,"hrhdnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstperladj", "lvpstladjepselempa","337688");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	oDB.SubscribeData(lLinkHandle,"hrhdnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
 	reqState.SetTraversal("lvpstperladj", "lvpstladjepselempa", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -466,12 +466,12 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddetlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "tmscdedtemmp", "tmscdemmpmmmpertsc","1392");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "tmscdedtemmp", "tmscdemmpmmmpertsc","1392");
 	// csou goes one way here, while the two instance fields come back: hhrouinstance from column
 	// "22" and hhrouinstance3 from column "7".
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hhrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
-	oDB.SubscribeData(lEDKEI,"hhrouinstance3", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hhrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
+	oDB.SubscribeData(lLinkHandle,"hhrouinstance3", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	reqState.SetTraversal("tmscdedtemmp", "tmscdemmpmmmpertsc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -485,13 +485,13 @@ case "ashmainsnhiddevlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Three fields in this link are flowIn (csou, hrhdnempinfoouid, hrhdnouid), all from column
 	// "7". The remaining fields use flowInOut.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstedtlses", "lvpstlsesepselemp","337696");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrhdnempinfoouid", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrhdnouid", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-	oDB.SubscribeData(lEDKEI,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstedtlses", "lvpstlsesepselemp","337696");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrhdnempinfoouid", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrhdnouid", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	oDB.SubscribeData(lLinkHandle,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
 	reqState.SetTraversal("lvpstedtlses", "lvpstlsesepselemp", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -501,8 +501,8 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddiblk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Bulk employee info and the letters report links each send only csou.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbempinf", "hrmseiblkempinftnui","337652");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbempinf", "hrmseiblkempinftnui","337652");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	reqState.SetTraversal("hrmseiblkbempinf", "hrmseiblkempinftnui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -511,8 +511,8 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddillk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "eirptletandrpt", "eirptletrptui","337723");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "eirptletandrpt", "eirptletrptui","337723");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
 	reqState.SetTraversal("eirptletandrpt", "eirptletrptui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -522,12 +522,12 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddimlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// The target component and screen share one name. SetTraversal below passes the same pair.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmsmtmd", "hrmsmtmd","337260");
-	oDB.SubscribeData(lEDKEI,"callingscreenname_hdn", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdnempcdsetup", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"md_date_format", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"md_employecode_set", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmsmtmd", "hrmsmtmd","337260");
+	oDB.SubscribeData(lLinkHandle,"callingscreenname_hdn", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdnempcdsetup", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"md_date_format", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"md_employecode_set", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
 	reqState.SetTraversal("hrmsmtmd", "hrmsmtmd", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -538,11 +538,11 @@ case "ashmainsnhiddl2lk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Same mappings as the leave eligibility link except for link id and target; hrouinstance
 	// again reads column "20".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstreqlcas", "lvpstlcasmmlvcash","337714");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstreqlcas", "lvpstlcasmmlvcash","337714");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
 	reqState.SetTraversal("lvpstreqlcas", "lvpstlcasmmlvcash", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -551,12 +551,12 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddlalk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvprovewajhs", "lvproajhsmvadjhist","337706");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-	oDB.SubscribeData(lEDKEI,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvprovewajhs", "lvproajhsmvadjhist","337706");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrguid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	oDB.SubscribeData(lLinkHandle,"hrtimestamp", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
 	reqState.SetTraversal("lvprovewajhs", "lvproajhsmvadjhist", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -565,12 +565,12 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddlclk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefedtlcal", "lvdeflcalepselcal","337708");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefedtlcal", "lvdeflcalepselcal","337708");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrtimefmt", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("lvdefedtlcal", "lvdeflcalepselcal", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -580,12 +580,12 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddmclk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// csou is flowIn while hhrouid carries the same column "7" with flowInOut.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvrecemch", "empmvrecemmvchlst","337716");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
-	oDB.SubscribeData(lEDKEI,"hhrouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empmvrecemch", "empmvrecemmvchlst","337716");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"csouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+	oDB.SubscribeData(lLinkHandle,"hhrouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("empmvrecemch", "empmvrecemmvchlst", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -595,10 +595,10 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddmllk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// The target names here are dateformat and hrouinstance, with column "21".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdeflvmntnlvelg", "lvdefmtlvelgmlvelg","11985");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"dateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdeflvmntnlvelg", "lvdefmtlvelgmlvelg","11985");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"dateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
 	reqState.SetTraversal("lvdeflvmntnlvelg", "lvdefmtlvelgmlvelg", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -607,12 +607,12 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddmrlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmgrdtlempwse", "empinmgepmmgepdtl","337710");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hhrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hractivity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "empinmgrdtlempwse", "empinmgepmmgepdtl","337710");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hhrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hractivity_name", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("empinmgrdtlempwse", "empinmgepmmgepdtl", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -621,14 +621,14 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhiddrelk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "tmscdrcdesdb", "tmscdesdbmaesftdbk","337727");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "tmscdrcdesdb", "tmscdesdbmaesftdbk","337727");
 	// hrouinstance and hrouinstance1 read different columns ("7" and "22") and have different flow
 	// directions. Swapping them changes what the timesheet screen receives.
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-	oDB.SubscribeData(lEDKEI,"hrouinstance", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrdateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hrempunit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hrouinstance1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
 	reqState.SetTraversal("tmscdrcdesdb", "tmscdesdbmaesftdbk", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -637,15 +637,15 @@ return base.BeginPerformTask(cb, reqState);
 return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhidds2lk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "26");
-	oDB.SubscribeData(lEDKEI,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "hrmseiblkbsepinf", "hrmseiblkempsepdtui","337214");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flag", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hdn_int1", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"hdn_int2", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hdn_mode", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "26");
+	oDB.SubscribeData(lLinkHandle,"hr_client", FlowAttribute.flowIn, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hr_clientcodename", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hr_servicelocation", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
 	reqState.SetTraversal("hrmseiblkbsepinf", "hrmseiblkempsepdtui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -656,12 +656,12 @@ case "ashmainsnhiddvalk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Link id "337000" and the target names are passed exactly as given. employee_code_setup_unit
 	// reads column "14" and hdn_emp_ou reads column "8".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "view_attached_docume", "vw_atta_doc","337000");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"date_format", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"employee_code_setup_unit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-	oDB.SubscribeData(lEDKEI,"hdn_emp_ou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-	oDB.SubscribeData(lEDKEI,"hrhdn_activityname", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "view_attached_docume", "vw_atta_doc","337000");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"date_format", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"employee_code_setup_unit", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+	oDB.SubscribeData(lLinkHandle,"hdn_emp_ou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+	oDB.SubscribeData(lLinkHandle,"hrhdn_activityname", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
 	reqState.SetTraversal("view_attached_docume", "vw_atta_doc", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -672,12 +672,12 @@ case "ashmainsnhiddvllk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Field names differ from the other calendar links (dateformat, timeformat), but they read the
 	// same hidden fields and column "21".
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefvewlcal", "lvdeflcalepselcalv","2482");
-	oDB.SubscribeData(lEDKEI,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-	oDB.SubscribeData(lEDKEI,"dateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-	oDB.SubscribeData(lEDKEI,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-	oDB.SubscribeData(lEDKEI,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-	oDB.SubscribeData(lEDKEI,"timeformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvdefvewlcal", "lvdeflcalepselcalv","2482");
+	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+	oDB.SubscribeData(lLinkHandle,"dateformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+	oDB.SubscribeData(lLinkHandle,"hdn_activity_flg", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+	oDB.SubscribeData(lLinkHandle,"hrcompnouid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+	oDB.SubscribeData(lLinkHandle,"timeformat", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
 	reqState.SetTraversal("lvdefvewlcal", "lvdeflcalepselcalv", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{
@@ -697,11 +697,11 @@ case "ashmainsnhrashwlk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// This link opens the group search screen of the same component. It passes the combo's hidden
 	// code column and its displayed text as two separate fields, plus the hidden guid.
-	lEDKEI = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "fentefen", "ashgrpsearch_ui","337682");
-	oDB.SubscribeData(lEDKEI,"hdn_grs_guid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "fentefen", "ashgrpsearch_ui","337682");
+	oDB.SubscribeData(lLinkHandle,"hdn_grs_guid", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
 	// The source column here is a named view of the combo, not a numeric grid column.
-	oDB.SubscribeData(lEDKEI,"hdn_grs_numsearchcriteria", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "hhrhdnvw_grpserchcri_code");
-	oDB.SubscribeData(lEDKEI,"hrgrs_grpsearchcriterianame", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "cmbhrashgrp_searchcriteria");
+	oDB.SubscribeData(lLinkHandle,"hdn_grs_numsearchcriteria", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "hhrhdnvw_grpserchcri_code");
+	oDB.SubscribeData(lLinkHandle,"hrgrs_grpsearchcriterianame", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "cmbhrashgrp_searchcriteria");
 	reqState.SetTraversal("fentefen", "ashgrpsearch_ui", "fentefen", "ashgrpmain_ui");
 	if(iEDKEIExists)
 	{

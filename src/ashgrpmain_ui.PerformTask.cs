@@ -32,7 +32,7 @@ namespace fentefen
             sTargetURL = string.Empty;
             // Holds the link handle returned by SubscribeLink. Every SubscribeData call in the
             // same case must pass this handle, so its values go to that link's target.
-            long L_T0;
+            long lLinkHandle;
             bool r;
             IDataBroker oDataBroker;
             IScreenObjectLauncher oScreenObjectLauncher;
@@ -44,7 +44,7 @@ namespace fentefen
 
             try
             {
-                L_T0 = 0L;
+                lLinkHandle = 0L;
                 r = false;
                 // The managers all come from the "SessionManager" entry in the current ASP.NET
                 // session. Without a live HTTP context or that entry, the next line throws, and
@@ -102,24 +102,24 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // SubscribeLink returns the handle as an object. Convert.ToInt64 throws on
                         // a value it cannot parse, and the catch block handles it.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvauthemch","empmvselauemmvchlst","336590"));
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvauthemch","empmvselauemmvchlst","336590"));
                         // csou is optional here, but the same column "7" is mandatory in most
                         // other links. Column numbers refer to positions in
                         // mlhrashgrp_groupdisplaygrid, so reordering the grid changes what every
                         // link sends.
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // csouinstance comes from column "19" here and from column "20" in the
                         // leave link below. Keep each mapping as it is rather than aligning them.
-                        oDataBroker.SubscribeData(L_T0, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+                        oDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
                         // hdnhidden_04 feeds a different parameter name in almost every link
                         // (activity flag, activity name, edit flag, calling screen name). Its
                         // content must suit each target at once.
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hhrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // hdnhidden_01 carries the date format and hdnhidden_02 the time format.
                         // Each target receives them under its own parameter name.
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empmvauthemch","empmvselauemmvchlst","fentefen","ashgrpmain_ui",sControlID);
                         // Queues the refresh task to run when control comes back from the launched
                         // screen. It is set after the launch call, so an exception during the
@@ -129,21 +129,21 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_blk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinemptags","perinemptagsui","337722"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "employmentunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hdn_emou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinemptags","perinemptagsui","337722"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "employmentunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_emou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("perinemptags","perinemptagsui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidd_elk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinempconfirprc","perinempconproc","337690"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrhdrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrhdrempsetupunit_hdnvw", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinempconfirprc","perinempconproc","337690"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdrempsetupunit_hdnvw", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("perinempconfirprc","perinempconproc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -152,40 +152,40 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // Leave targets also take the hidden GUID and timestamp fields along with
                         // the date and time formats.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlapp","lvpstlappmmlvappz","2384"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlapp","lvpstlappmmlvappz","2384"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
                         // hdnhrashgrp_hdnguid is the same field for every link that passes hrguid.
-                        oDataBroker.SubscribeData(L_T0, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-                        oDataBroker.SubscribeData(L_T0, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstautlapp","lvpstlappmmlvappz","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidd_mlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnmgrdtl","empinmnmgrmmtnmgr","337726"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnmgrdtl","empinmnmgrmmtnmgr","337726"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // Column "7" is sent both as csou and as hhrouinstance1. The target
                         // receives the same value twice under two names.
-                        oDataBroker.SubscribeData(L_T0, "hhrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hractivity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hractivity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empinmtnmgrdtl","empinmnmgrmmtnmgr","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidd_rlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstregelev","lvpstelevepselemp","5731"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstregelev","lvpstelevepselemp","5731"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstregelev","lvpstelevepselemp","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -194,18 +194,18 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // Only the unit in column "7" is passed here, so the target works without
                         // row-specific data.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkempcrt","hrmseiblkempcrtui","337644"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkempcrt","hrmseiblkempcrtui","337644"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkempcrt","hrmseiblkempcrtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidd_vlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinvwemphir","empinemphir","337290"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "employee_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-                        oDataBroker.SubscribeData(L_T0, "hdn_orghry3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinvwemphir","empinemphir","337290"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "employee_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_orghry3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empinvwemphir","empinemphir","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -216,125 +216,125 @@ namespace fentefen
                     // them together.
                     case "ashmainsnhidd2alk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
                         // Columns "7" and "8" are each sent twice, with different mandatory and
                         // optional flags. Each parameter keeps its own flag.
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
                         // The mode comes from column "27" for this event.
-                        oDataBroker.SubscribeData(L_T0, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "27");
-                        oDataBroker.SubscribeData(L_T0, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "27");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbsepinf","hrmseiblkempsepdtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidd2vlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
                         // The mode comes from column "28" for this event. Everything else matches
                         // ashmainsnhidd2alk.
-                        oDataBroker.SubscribeData(L_T0, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "28");
-                        oDataBroker.SubscribeData(L_T0, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "28");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbsepinf","hrmseiblkempsepdtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddallk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlcas","lvpstlcasmmleavcas","336237"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlcas","lvpstlcasmmleavcas","336237"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstautlcas","lvpstlcasmmleavcas","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddbplk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","movpromtrans","bulkpromtrans","337650"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "employeeunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit_hdnvw", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","movpromtrans","bulkpromtrans","337650"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "employeeunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit_hdnvw", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("movpromtrans","bulkpromtrans","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddbslk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
                         // The mode comes from column "25" for this event.
-                        oDataBroker.SubscribeData(L_T0, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "25");
-                        oDataBroker.SubscribeData(L_T0, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "25");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbsepinf","hrmseiblkempsepdtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddcdlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnctrtdtl","empinctrctmmtctrct","337725"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnctrtdtl","empinctrctmmtctrct","337725"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empinmtnctrtdtl","empinctrctmmtctrct","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddcelk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvchgrepr","empmvchgepselrepr","337715"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvchgrepr","empmvchgepselrepr","337715"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         // hhrouinstance is read from column "19" here but from column "22" in the
                         // timesheet link. Each target expects its own column.
-                        oDataBroker.SubscribeData(L_T0, "hhrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empmvchgrepr","empmvchgepselrepr","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddcllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefcrelcal","lvdeflcalmmcalc","337707"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefcrelcal","lvdeflcalmmcalc","337707"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // hrcompnouid is read from column "21". The leave calendar links and the
                         // leave adjustment link use the same column.
-                        oDataBroker.SubscribeData(L_T0, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvdefcrelcal","lvdeflcalmmcalc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddcolk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnauthectcdtls","compnselauthectc","336595"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hhrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrcompenunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnauthectcdtls","compnselauthectc","336595"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrcompenunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("compnauthectcdtls","compnselauthectc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -347,15 +347,15 @@ namespace fentefen
                         break;
                     case "ashmainsnhidde7lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnrecectcdtls","compnselectc","337689"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrcompenunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-                        oDataBroker.SubscribeData(L_T0, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnrecectcdtls","compnselectc","337689"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrcompenunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("compnrecectcdtls","compnselectc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -375,29 +375,29 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // The hub links read column "4" of mlhrashgrp_hubdropdwngrid, not the
                         // group grid. They also queue no refresh on return.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsrehub","hrmsrehub","337501"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsrehub","hrmsrehub","337501"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmsrehub","hrmsrehub","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddeilk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmstmghbact","hrmstmghbui","337692"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmstmghbact","hrmstmghbui","337692"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmstmghbact","hrmstmghbui","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddeklk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbpyrldshbrd","pydsbpyrldshbrdadmin","337467"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbpyrldshbrd","pydsbpyrldshbrdadmin","337467"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("pydsbpyrldshbrd","pydsbpyrldshbrdadmin","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddellk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbintrfchub","pydsbintrfchubui","337477"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbintrfchub","pydsbintrfchubui","337477"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("pydsbintrfchub","pydsbintrfchubui","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
@@ -414,12 +414,12 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddeslk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstperladj","lvpstladjepselempa","337688"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-                        oDataBroker.SubscribeData(L_T0, "hrhdnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstperladj","lvpstladjepselempa","337688"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstperladj","lvpstladjepselempa","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -427,10 +427,10 @@ namespace fentefen
                     case "ashmainsnhiddetlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // hhrouinstance3 takes column "7", while hhrouinstance takes column "22".
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdedtemmp","tmscdemmpmmmpertsc","1392"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hhrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
-                        oDataBroker.SubscribeData(L_T0, "hhrouinstance3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdedtemmp","tmscdemmpmmmpertsc","1392"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("tmscdedtemmp","tmscdemmpmmmpertsc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -441,56 +441,56 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddevlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstedtlses","lvpstlsesepselemp","337696"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstedtlses","lvpstlsesepselemp","337696"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         // Both OU parameters here are optional and read the same column "7". Only
                         // the activity flag, the time format and the timestamp are mandatory.
-                        oDataBroker.SubscribeData(L_T0, "hrhdnempinfoouid", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrhdnouid", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
-                        oDataBroker.SubscribeData(L_T0, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdnempinfoouid", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdnouid", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstedtlses","lvpstlsesepselemp","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddiblk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbempinf","hrmseiblkempinftnui","337652"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbempinf","hrmseiblkempinftnui","337652"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbempinf","hrmseiblkempinftnui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddillk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","eirptletandrpt","eirptletrptui","337723"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","eirptletandrpt","eirptletrptui","337723"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("eirptletandrpt","eirptletrptui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddimlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsmtmd","hrmsmtmd","337260"));
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsmtmd","hrmsmtmd","337260"));
                         // The calling screen name is taken from hdnhidden_04, the same field that
                         // other links send as an activity flag or name.
-                        oDataBroker.SubscribeData(L_T0, "callingscreenname_hdn", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdnempcdsetup", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "md_date_format", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "md_employecode_set", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "callingscreenname_hdn", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdnempcdsetup", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "md_date_format", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "md_employecode_set", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmsmtmd","hrmsmtmd","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddl2lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstreqlcas","lvpstlcasmmlvcash","337714"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstreqlcas","lvpstlcasmmlvcash","337714"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvpstreqlcas","lvpstlcasmmlvcash","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -499,89 +499,89 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // This link sets no ICT_POSTLINKTASK, so the grid is not refreshed when
                         // the adjustment history screen returns.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvprovewajhs","lvproajhsmvadjhist","337706"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
-                        oDataBroker.SubscribeData(L_T0, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvprovewajhs","lvproajhsmvadjhist","337706"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrguid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimestamp", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdntimestamp", "hdnhrashgrp_hdntimestamp");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvprovewajhs","lvproajhsmvadjhist","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddlclk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefedtlcal","lvdeflcalepselcal","337708"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefedtlcal","lvdeflcalepselcal","337708"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrtimefmt", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvdefedtlcal","lvdeflcalepselcal","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddmclk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvrecemch","empmvrecemmvchlst","337716"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
-                        oDataBroker.SubscribeData(L_T0, "hhrouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvrecemch","empmvrecemmvchlst","337716"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empmvrecemch","empmvrecemmvchlst","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddmllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdeflvmntnlvelg","lvdefmtlvelgmlvelg","11985"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdeflvmntnlvelg","lvdefmtlvelgmlvelg","11985"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // The date format is passed as "dateformat". The same hdnhidden_01 value
                         // goes under other names elsewhere, so the name must match what each
                         // target declares.
-                        oDataBroker.SubscribeData(L_T0, "dateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+                        oDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvdeflvmntnlvelg","lvdefmtlvelgmlvelg","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddmrlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmgrdtlempwse","empinmgepmmgepdtl","337710"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hhrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hractivity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmgrdtlempwse","empinmgepmmgepdtl","337710"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hractivity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("empinmgrdtlempwse","empinmgepmmgepdtl","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddrelk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdrcdesdb","tmscdesdbmaesftdbk","337727"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdrcdesdb","tmscdesdbmaesftdbk","337727"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         // hrouinstance is optional from column "7", while hrouinstance1 is
                         // mandatory from column "22".
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("tmscdrcdesdb","tmscdesdbmaesftdbk","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhidds2lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "26");
-                        oDataBroker.SubscribeData(L_T0, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_int2", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_mode", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "26");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_client", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_clientcodename", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hr_servicelocation", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbsepinf","hrmseiblkempsepdtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -590,24 +590,24 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // The document viewer takes the employee code setup unit from column "14"
                         // and the employee OU from column "8".
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","view_attached_docume","vw_atta_doc","337000"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "date_format", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "employee_code_setup_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
-                        oDataBroker.SubscribeData(L_T0, "hdn_emp_ou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
-                        oDataBroker.SubscribeData(L_T0, "hrhdn_activityname", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","view_attached_docume","vw_atta_doc","337000"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "date_format", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "employee_code_setup_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_emp_ou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrhdn_activityname", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("view_attached_docume","vw_atta_doc","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddvllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefvewlcal","lvdeflcalepselcalv","2482"));
-                        oDataBroker.SubscribeData(L_T0, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
-                        oDataBroker.SubscribeData(L_T0, "dateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
-                        oDataBroker.SubscribeData(L_T0, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
-                        oDataBroker.SubscribeData(L_T0, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
-                        oDataBroker.SubscribeData(L_T0, "timeformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefvewlcal","lvdeflcalepselcalv","2482"));
+                        oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
+                        oDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
+                        oDataBroker.SubscribeData(lLinkHandle, "timeformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_02", "hdnhidden_02");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("lvdefvewlcal","lvdeflcalepselcalv","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
@@ -629,12 +629,12 @@ namespace fentefen
                         // Opens the group search screen. It passes the search criterion's hidden
                         // code column and its displayed name, both taken from the same combo
                         // control.
-                        L_T0 = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","fentefen","ashgrpsearch_ui","337682"));
-                        oDataBroker.SubscribeData(L_T0, "hdn_grs_guid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
+                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","fentefen","ashgrpsearch_ui","337682"));
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_grs_guid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
                         // The third and fourth arguments name the control and the column within
                         // it. For a combo, the column is the hidden code, not the visible text.
-                        oDataBroker.SubscribeData(L_T0, "hdn_grs_numsearchcriteria", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "hhrhdnvw_grpserchcri_code");
-                        oDataBroker.SubscribeData(L_T0, "hrgrs_grpsearchcriterianame", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "cmbhrashgrp_searchcriteria");
+                        oDataBroker.SubscribeData(lLinkHandle, "hdn_grs_numsearchcriteria", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "hhrhdnvw_grpserchcri_code");
+                        oDataBroker.SubscribeData(lLinkHandle, "hrgrs_grpsearchcriterianame", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "cmbhrashgrp_searchcriteria", "cmbhrashgrp_searchcriteria");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("fentefen","ashgrpsearch_ui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
                         performTask_result = true;
