@@ -12,16 +12,16 @@ namespace fentefen
         private void AddDirtyTab(XmlDocument xmlDom, XmlElement eltDTabs, string tabName)
         {
             //// For the tab wise logic of Modified data 
-            XmlElement eltCi = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+            XmlElement eltInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
             // The eltDTabs argument is always replaced here, so the value passed in is never used.
             // The first dtabs element anywhere in the document is reused.
             eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
             if (eltDTabs == null)
             {
                 eltDTabs = xmlDom.CreateElement("dtabs");
-                // This requires trpi/scri/ii to exist. If it is absent, eltCi is null and this
-                // call throws.
-                eltCi.AppendChild(eltDTabs);
+                // This requires trpi/scri/ii to exist. If it is absent, eltInfoItems is null and
+                // this call throws.
+                eltInfoItems.AppendChild(eltDTabs);
             }
             XmlElement eltDTab = xmlDom.SelectSingleNode("//dtabs/t[@n='" + tabName + "']") as XmlElement;
             // Each tab is recorded only once, so marking the same tab dirty again adds nothing.
@@ -40,16 +40,16 @@ namespace fentefen
                 ISessionManager sessionmanager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 sessionmanager.GetContextObject();
 
-                XmlDocument xmlDomObsoleteError = nodeScreenInfo.OwnerDocument;
-                XmlElement eltCiObsoleteError;
-                if (xmlDomObsoleteError.SelectSingleNode("trpi/scri/ci") == null)
+                XmlDocument xmlDom = nodeScreenInfo.OwnerDocument;
+                XmlElement eltControlInfo;
+                if (xmlDom.SelectSingleNode("trpi/scri/ci") == null)
                 {
-                    eltCiObsoleteError = xmlDomObsoleteError.CreateElement("ci");
-                    nodeScreenInfo.AppendChild(eltCiObsoleteError);
+                    eltControlInfo = xmlDom.CreateElement("ci");
+                    nodeScreenInfo.AppendChild(eltControlInfo);
                 }
                 else
                 {
-                    eltCiObsoleteError = xmlDomObsoleteError.SelectSingleNode("trpi/scri/ci") as XmlElement;
+                    eltControlInfo = xmlDom.SelectSingleNode("trpi/scri/ci") as XmlElement;
                 }
                 base.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
 

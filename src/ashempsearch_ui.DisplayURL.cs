@@ -16,7 +16,7 @@ namespace fentefen
 		private void AddDirtyTab ( XmlDocument xmlDom , XmlElement eltDTabs, string tabName )
 		{
 			
-			XmlElement eltRoot = ( XmlElement ) xmlDom.SelectSingleNode ( "trpi/scri/ii" );
+			XmlElement eltInfoItems = ( XmlElement ) xmlDom.SelectSingleNode ( "trpi/scri/ii" );
 
 			// Any existing dtabs element anywhere in the document is reused; a new one is created
 			// under trpi/scri/ii only when none exists.
@@ -25,7 +25,7 @@ namespace fentefen
 			if ( eltDTabs == null )
 			{
 				eltDTabs = xmlDom.CreateElement ( "dtabs");
-				eltRoot.AppendChild ( eltDTabs );
+				eltInfoItems.AppendChild ( eltDTabs );
 			}
 
 			// Looking the tab up by name first keeps one t entry per tab, so marking the same tab
@@ -50,17 +50,17 @@ namespace fentefen
 				ISessionManager ism = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
 				ism.GetContextObject();
 				XmlDocument resultsDom = nodeScreenInfo.OwnerDocument;
-				XmlElement rsrdom;
+				XmlElement eltControlInfo;
 				// A ci element is made sure to exist under the screen info before the base class
 				// fetches the task data.
 				if(resultsDom.SelectSingleNode("trpi/scri/ci") == null)
 				{
-					rsrdom = resultsDom.CreateElement("ci");
-					nodeScreenInfo.AppendChild(rsrdom);
+					eltControlInfo = resultsDom.CreateElement("ci");
+					nodeScreenInfo.AppendChild(eltControlInfo);
 				}
 				else
 				{
-					rsrdom = (XmlElement) resultsDom.SelectSingleNode("trpi/scri/ci");
+					eltControlInfo = (XmlElement) resultsDom.SelectSingleNode("trpi/scri/ci");
 				}
 				base.GetTaskData(sTabName,sTaskName,nodeScreenInfo);
 			}

@@ -652,7 +652,7 @@ namespace fentefen
                 { //post back
 
                     ilboinfoNode = (XmlElement)docScreen.SelectSingleNode("trpi/scri/ii");
-                    XmlElement ilboinfoNode1 = (XmlElement)docScreen.SelectSingleNode("trpi/scri/ci");
+                    XmlElement controlInfoNode = (XmlElement)docScreen.SelectSingleNode("trpi/scri/ci");
                 }
 
                 // The tab name is lower-cased, so only the empty name matches the first case. All

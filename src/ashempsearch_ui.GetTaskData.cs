@@ -51,19 +51,19 @@ namespace fentefen
 					elControlInfo = GetControlInfoElement(xmldoc, nodeScreenInfo);
 					elLayoutControlInfo = GetLayoutControlInfoElement(xmldoc, nodeScreenInfo);
 
-					XmlElement elAllInputParams = default(XmlElement);
+					XmlElement elInfoItems = default(XmlElement);
 
 					// The "ii" element is created only when the path from the document root finds
 					// none. Repeated calls on the same document therefore reuse the existing
 					// element and never add a second one.
 					if (xmldoc.SelectSingleNode("trpi/scri/ii") == null)
 					{
-						elAllInputParams = xmldoc.CreateElement("ii");
-						nodeScreenInfo.AppendChild(elAllInputParams);
+						elInfoItems = xmldoc.CreateElement("ii");
+						nodeScreenInfo.AppendChild(elInfoItems);
 					}
 					else
 					{
-						elAllInputParams = xmldoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
+						elInfoItems = xmldoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
 					}
 
 					// Task names match regardless of case because every label below is lower case.

@@ -18,13 +18,13 @@ namespace fentefen
 		/// </summary>
 		private void AddDirtyTab(XmlDocument xmlDom, XmlElement eltDTabs, string tabName)
 		{
-            XmlElement eltScreenInfo = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+            XmlElement eltInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
             eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
 
 			if( eltDTabs == null )
 			{
 				eltDTabs = xmlDom.CreateElement( "dtabs");
-				eltScreenInfo.AppendChild(eltDTabs)	;
+				eltInfoItems.AppendChild(eltDTabs)	;
 			}
 			
 			// The lookup by the n attribute stops a second call for the same tab from adding a
@@ -49,17 +49,17 @@ namespace fentefen
 				ISessionManager objSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
 				objSessionManager.GetContextObject();
                 XmlDocument xmldoc = nodeScreenInfo.OwnerDocument;
-                XmlElement ScreenContextElement;
-                // The ci context section must exist before base.GetTaskData runs. When it is
+                XmlElement eltControlInfo;
+                // The ci section must exist before base.GetTaskData runs. When it is
                 // absent, a new one is appended to nodeScreenInfo.
                 if (xmldoc.SelectSingleNode("trpi/scri/ci") == null)
                 {
-                    ScreenContextElement = xmldoc.CreateElement("ci");
-                    nodeScreenInfo.AppendChild(ScreenContextElement);
+                    eltControlInfo = xmldoc.CreateElement("ci");
+                    nodeScreenInfo.AppendChild(eltControlInfo);
                 }
                 else
                 {
-                    ScreenContextElement = xmldoc.SelectSingleNode("trpi/scri/ci") as XmlElement;
+                    eltControlInfo = xmldoc.SelectSingleNode("trpi/scri/ci") as XmlElement;
                 }
 
                 base.GetTaskData(sTabName, sTaskName, nodeScreenInfo);

@@ -181,10 +181,10 @@ namespace fentefen
 					object objContextObject =  objSessionMgr.GetContextObject();
 					XmlDocument domInfo = nodeScreenInfo.OwnerDocument;
 					XmlElement eleControlDom = null;
-					XmlElement eleLayoutCtrlIDrInfo = null;
+					XmlElement eleLayoutCtrlInfo = null;
 					
 					eleControlDom = GetControlInfoElement(domInfo, nodeScreenInfo);
-					eleLayoutCtrlIDrInfo = GetLayoutControlInfoElement(domInfo, nodeScreenInfo);
+					eleLayoutCtrlInfo = GetLayoutControlInfoElement(domInfo, nodeScreenInfo);
 					XmlElement eleInsertInstruction = null;
 					// Reuses an existing "ii" instruction element, so repeated calls never append
 					// a second one.
@@ -416,14 +416,14 @@ namespace fentefen
 		{
 		  // Marks a tab as dirty in the response, at most once per tab name. Creating "dtabs"
 		  // needs trpi/scri/ii to exist already.
-		  XmlElement eleControl = (XmlElement)xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+		  XmlElement eleInfoItems = (XmlElement)xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
 		  // The eltDTabs argument is always replaced by a document-wide search. Any "dtabs"
 		  // already in the document is reused, wherever it sits.
 		  eltDTabs = (XmlElement)xmlDom.SelectSingleNode("//dtabs") as XmlElement;
 		  if (eltDTabs == null)
 		  {
 			eltDTabs = xmlDom.CreateElement("dtabs");
-			eleControl.AppendChild(eltDTabs);
+			eleInfoItems.AppendChild(eltDTabs);
 		  }
 		  // The tab name goes straight into the XPath, so calling twice with the same name leaves
 		  // one "t" entry.

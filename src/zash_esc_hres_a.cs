@@ -390,30 +390,30 @@ internal class zash_esc_hres_a : IILBO, IContext
 
             // The first child of the screen info node holds one entry per control, each named by
             // its "n" attribute.
-            XmlNode nodeInfoItems = nodeScreenInfo.ChildNodes[0];
+            XmlNode nodeAllControls = nodeScreenInfo.ChildNodes[0];
 
-            for (int infoItemIndex = 0; infoItemIndex < nodeInfoItems.ChildNodes.Count; infoItemIndex++)
+            for (int controlIndex = 0; controlIndex < nodeAllControls.ChildNodes.Count; controlIndex++)
             {
-                XmlNode nodeInfoItem = nodeInfoItems.ChildNodes[infoItemIndex];
-                switch (nodeInfoItem.Attributes["n"].Value)
+                XmlNode nodeEachControl = nodeAllControls.ChildNodes[controlIndex];
+                switch (nodeEachControl.Attributes["n"].Value)
                 {
                 case "c1":
-                    m_conc1.UpdateControlData(nodeInfoItem);
+                    m_conc1.UpdateControlData(nodeEachControl);
                     break;
                 case "c2":
-                    m_conc2.UpdateControlData(nodeInfoItem);
+                    m_conc2.UpdateControlData(nodeEachControl);
                     break;
                 case "c3":
-                    m_conc3.UpdateControlData(nodeInfoItem);
+                    m_conc3.UpdateControlData(nodeEachControl);
                     break;
                 case "c4":
-                    m_conc4.UpdateControlData(nodeInfoItem);
+                    m_conc4.UpdateControlData(nodeEachControl);
                     break;
                 case "c5":
-                    m_conc5.UpdateControlData(nodeInfoItem);
+                    m_conc5.UpdateControlData(nodeEachControl);
                     break;
                 case "c6":
-                    m_conc6.UpdateControlData(nodeInfoItem);
+                    m_conc6.UpdateControlData(nodeEachControl);
                     break;
                 default:
                     // Entries are applied in order, so controls handled before a bad name keep
@@ -669,7 +669,7 @@ internal class zash_esc_hres_a : IILBO, IContext
 
                 XmlDocument objXMLDoc = nodeScreenInfo.OwnerDocument;
                 XmlElement objChangeInfoElement = null;
-                XmlElement objScreenInfoElement = null;
+                XmlElement objInfoItemsElement = null;
 
                 // Reuses existing ci and ii nodes so that repeated calls do not add duplicates to
                 // the response.
@@ -685,12 +685,12 @@ internal class zash_esc_hres_a : IILBO, IContext
 
                 if (objXMLDoc.SelectSingleNode("trpi/scri/ii") == null)
                 {
-                    objScreenInfoElement = objXMLDoc.CreateElement("ii");
-                    nodeScreenInfo.AppendChild(objScreenInfoElement);
+                    objInfoItemsElement = objXMLDoc.CreateElement("ii");
+                    nodeScreenInfo.AppendChild(objInfoItemsElement);
                 }
                 else
                 {
-                    objScreenInfoElement = objXMLDoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
+                    objInfoItemsElement = objXMLDoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
                 }
 
                 
@@ -714,13 +714,13 @@ internal class zash_esc_hres_a : IILBO, IContext
     /// </summary>
     private void AddDirtyTab(XmlDocument xmlDom, XmlElement eltDTabs, string tabName)
     {
-        XmlElement scriEle = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+        XmlElement eltInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
 
         eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
         if (eltDTabs == null)
         {
             eltDTabs = xmlDom.CreateElement("dtabs");
-            scriEle.AppendChild(eltDTabs);
+            eltInfoItems.AppendChild(eltDTabs);
         }
 
         // Adds a tab at most once. A tab name already listed under dtabs is left as is.
