@@ -23,8 +23,8 @@ namespace fentefen
 		/// </summary>
 		public override bool EndPerformTask(IAsyncResult ar)
 		{
-			VWAsyncResult asyncState		= ar as VWAsyncResult;
-		    VWRequestState reqState			= asyncState.AsyncState as VWRequestState;
+			VWAsyncResult asyncResult		= ar as VWAsyncResult;
+		    VWRequestState reqState			= asyncResult.AsyncState as VWRequestState;
 
 
 			try
@@ -44,7 +44,7 @@ namespace fentefen
                     IContextObject contextObj = sessionManager.GetContextObject();
 				// respState is assigned before the switch because the link cases write TargetURL
 				// into it.
-				respState = asyncState.ResponseState ;
+				respState = asyncResult.ResponseState ;
 
 				switch(reqState.TaskName)
 				{

@@ -30,12 +30,12 @@ namespace fentefen
 				// The session manager comes from the ASP.NET session. If the entry is missing, or
 				// there is no current HTTP context, the next call throws NullReferenceException,
 				// and the catch block turns that into a false result with a message.
-				ISessionManager objDB = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IDataBroker objDataBroker = objDB.GetDataBroker();
-				IScreenObjectLauncher objLauncher = objDB.GetScreenObjectLauncher();
-				IMessageManager objMessageManager = objDB.GetMessageObject();
-				IReportManager objReportManager = objDB.GetReportManager();
-				IContext objContext = objDB.GetContextObject();
+				ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IDataBroker objDataBroker = objSessionManager.GetDataBroker();
+				IScreenObjectLauncher objLauncher = objSessionManager.GetScreenObjectLauncher();
+				IMessageManager objMessageManager = objSessionManager.GetMessageObject();
+				IReportManager objReportManager = objSessionManager.GetReportManager();
+				IContext objContext = objSessionManager.GetContextObject();
 				// Case labels are matched exactly and case-sensitively. A name not listed here
 				// goes to the default branch.
 				switch(sEventName)

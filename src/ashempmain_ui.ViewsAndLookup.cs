@@ -473,7 +473,7 @@ namespace fentefen
 		public override long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
 			long returnValue;
-			long dataItem=0;
+			long nInstances=0;
 			bool toReturn=false;
 			try
 			{
@@ -512,7 +512,7 @@ case "337679":
 						else if(!toReturn) 
 							throw new System.Exception("Invalid LinkID");
 						else
-							returnValue = dataItem;
+							returnValue = nInstances;
 					break;
 				}
 			}

@@ -32,7 +32,7 @@ namespace fentefen
                 ISessionManager smgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
                 //Get the ServiceExecutor object from SessionManager
-                IServiceExecutor ar_tovw = smgr.GetServiceExecutor();
+                IServiceExecutor executor = smgr.GetServiceExecutor();
 
                 // Only the tree-backed services (srfet, srhdn_gr, srhrescc, srhresco, srtvwhie,
                 // srtvworg) pass their output to m_conTree. The rest only complete the call and
@@ -41,9 +41,9 @@ namespace fentefen
                 {
                     // The call must be completed before GetLastOutMTD, because the out-MTD belongs
                     // to the last completed service.
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     // A failed call leaves the tree as it was rather than loading partial output.
                     if (isSuccess)
@@ -55,9 +55,9 @@ namespace fentefen
                 }
                 else if (state.ServiceName == "ash_esc_srhdn_gr")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     if (isSuccess)
                     {
@@ -66,33 +66,33 @@ namespace fentefen
                 }
                 else if (state.ServiceName == "ash_esc_srhdn_nv")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhres_g")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhres_o")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhresbu")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrescc")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     if (isSuccess)
                     {
@@ -101,15 +101,15 @@ namespace fentefen
                 }
                 else if (state.ServiceName == "ash_esc_srhresce")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhresco")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     if (isSuccess)
                     {
@@ -118,69 +118,69 @@ namespace fentefen
                 }
                 else if (state.ServiceName == "ash_esc_srhrescp")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrescs")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrescu")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrescv")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrescw")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhresde")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhresob")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrespo")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srhrestd")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srinit")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
                 }
                 else if (state.ServiceName == "ash_esc_srtvwhie")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     if (isSuccess)
                     {
@@ -189,9 +189,9 @@ namespace fentefen
                 }
                 else if (state.ServiceName == "ash_esc_srtvworg")
                 {
-                    isSuccess = ar_tovw.EndExecuteService(ar);
+                    isSuccess = executor.EndExecuteService(ar);
 
-                    sMTD = ar_tovw.GetLastOutMTD();
+                    sMTD = executor.GetLastOutMTD();
 
                     if (isSuccess)
                     {

@@ -119,8 +119,8 @@ namespace fentefen
 				// The session manager is read from the "SessionManager" session key. If that entry
 				// is missing, the cast yields null and the next call throws. The failure is then
 				// reported as ILBO0003.
-				ISessionManager m_SessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
-				m_SessionManager.GetContextObject();
+				ISessionManager sessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
+				sessionManager.GetContextObject();
 				m_conchkhresc_empassgn.AddView("chkhresc_empassgn",true,"integer","","");
 				m_conchkhresc_makecriteriapublic.AddView("chkhresc_makecriteriapublic",true,"integer","","");
 				m_concmbhresc_businessunit.AddView("cmbhresc_businessunit",true,"char","","");

@@ -25,10 +25,10 @@ namespace fentefen
 					System.Xml.XmlDocument doc = nodeScreenInfo.OwnerDocument;
 
 					System.Xml.XmlElement nodeInstanceInfo,nodeInvisibleInfo,nodeFieldInfo;
-				IContext m_context;
+				IContext context;
 				IAuthorizedActivitiesAndOULists iAuthorizedInfo;
 				ISessionManager sesM=(Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-					m_context = sesM.GetContextObject();
+					context = sesM.GetContextObject();
 					iAuthorizedInfo=sesM.GetAuthorizedInfoObject();
 
 					// The "ii" node marks the screen as already built, so the context values and
@@ -38,7 +38,7 @@ namespace fentefen
 						nodeInstanceInfo = doc.CreateElement("ii");
 						nodeScreenInfo.AppendChild(nodeInstanceInfo);
 						nodeInstanceInfo.SetAttribute("dst", "1");
-						m_context.SetContextValue("SCT_SETPAGE_STATUS", "0");
+						context.SetContextValue("SCT_SETPAGE_STATUS", "0");
 						// The active tab and task type are written only when no tab is named. A
 						// call for a specific tab leaves "at" and "ttype" unset.
 						if(sTabName == string.Empty)
@@ -47,9 +47,9 @@ namespace fentefen
 							// The help type is copied from the session only when this screen has a
 							// parent and has no help type of its own yet. This keeps a value that
 							// was set earlier.
-							if ((string)m_context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && m_context.GetContextValue("ICT_HELPTASK_TYPE") == null)
+							if ((string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && context.GetContextValue("ICT_HELPTASK_TYPE") == null)
 							{
-								SetContextValue("ICT_HELPTASK_TYPE", m_context.GetContextValue("SCT_LASTTASK_TYPE"));
+								SetContextValue("ICT_HELPTASK_TYPE", context.GetContextValue("SCT_LASTTASK_TYPE"));
 							}												
 							if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
 							{
@@ -57,7 +57,7 @@ namespace fentefen
 								// The session's last task type is cleared once it has been used,
 								// so the next screen opened from this session is not also treated
 								// as help.
-								m_context.SetContextValue("SCT_LASTTASK_TYPE","");
+								context.SetContextValue("SCT_LASTTASK_TYPE","");
 							}
 							else
 							{

@@ -33,7 +33,7 @@ namespace fentefen
             // Holds the link handle returned by SubscribeLink. Every SubscribeData call in the
             // same case must pass this handle, so its values go to that link's target.
             long lLinkHandle;
-            bool r;
+            bool bSuccess;
             IDataBroker oDataBroker;
             IScreenObjectLauncher oScreenObjectLauncher;
             IMessageObject oMessageObject;
@@ -45,7 +45,7 @@ namespace fentefen
             try
             {
                 lLinkHandle = 0L;
-                r = false;
+                bSuccess = false;
                 // The managers all come from the "SessionManager" entry in the current ASP.NET
                 // session. Without a live HTTP context or that entry, the next line throws, and
                 // the catch block reports it.
@@ -66,18 +66,18 @@ namespace fentefen
                         // The task type is recorded before the service runs, so it stays set even
                         // when the service fails.
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
-                        r = ExecuteService("ash_grp_srhiddew");
+                        bSuccess = ExecuteService("ash_grp_srhiddew");
                         // On a failed service the method returns at once. SCT_SETPAGE_STATUS is
                         // then left as it was and performTask_result is never set.
-                        if (!(r)) { return false; }
+                        if (!(bSuccess)) { return false; }
                         // Set only after a successful TRANS service.
                         oContextObject.SetContextValue("SCT_SETPAGE_STATUS", "1");
                         performTask_result = true;
                         break;
                     case "ashmainsnhrashbtr":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
-                        r = ExecuteService("ash_grp_srhrashb");
-                        if (!(r)) { return false; }
+                        bSuccess = ExecuteService("ash_grp_srhrashb");
+                        if (!(bSuccess)) { return false; }
                         oContextObject.SetContextValue("SCT_SETPAGE_STATUS", "1");
                         performTask_result = true;
                         break;
@@ -85,14 +85,14 @@ namespace fentefen
                     // TRANS tasks above.
                     case "ashmainsnhrashoui":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        r = ExecuteService("ash_grp_srhrasho");
-                        if (!(r)) { return false; }
+                        bSuccess = ExecuteService("ash_grp_srhrasho");
+                        if (!(bSuccess)) { return false; }
                         performTask_result = true;
                         break;
                     case "ashmainsnhrashsui":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        r = ExecuteService("ash_grp_srhrashs");
-                        if (!(r)) { return false; }
+                        bSuccess = ExecuteService("ash_grp_srhrashs");
+                        if (!(bSuccess)) { return false; }
                         performTask_result = true;
                         break;
                     // Link pattern: register the link, subscribe each input, launch the target,
@@ -651,8 +651,8 @@ namespace fentefen
                     // service returns false without reaching performTask_result.
                     case "ashmainsnhrgrpalk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        r = ExecuteService("ash_grp_srhrgrpa");
-                        if (!(r)) { return false; }
+                        bSuccess = ExecuteService("ash_grp_srhrgrpa");
+                        if (!(bSuccess)) { return false; }
                         performTask_result = true;
                         break;
                     // Unlisted events are passed to the base handler only when base.iEDKEIExists

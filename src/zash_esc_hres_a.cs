@@ -177,9 +177,9 @@ internal class zash_esc_hres_a : IILBO, IContext
 	{
 		try
 		{
-			IControl m_objControl = GetControlX(controlID);
-			if (m_objControl != null)
-				return m_objControl;
+			IControl objControl = GetControlX(controlID);
+			if (objControl != null)
+				return objControl;
 
 			throw new Exception("Invalid ControlID");
 		}

@@ -360,7 +360,7 @@ namespace fentefen
 				System.Xml.XmlNode ControlsNode;
 				ISessionManager objISessionManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
 				IContext objIContext = objISessionManager.GetContextObject();
-				string strUserMode = (string)objIContext.GetContextValue("SCT_CURRENT_TASK");
+				string strTaskName = (string)objIContext.GetContextValue("SCT_CURRENT_TASK");
 				sTabName.ToLower();
 				switch(sTabName)
 				{

@@ -240,7 +240,7 @@ namespace fentefen
 		}
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
-			long strRet=0;
+			long lngInstances=0;
 			
 			bool blnFound=false;
 			
@@ -253,24 +253,24 @@ namespace fentefen
 						switch(sDataItemName)
 						{
 							case "d1":
-								strRet =  m_conc1.GetNumInstances();
+								lngInstances =  m_conc1.GetNumInstances();
 								break;
 							case "d2":
-								strRet =  m_conc2.GetNumInstances();
+								lngInstances =  m_conc2.GetNumInstances();
 								break;
 							case "d3":
-								strRet =  m_conc3.GetNumInstances();
+								lngInstances =  m_conc3.GetNumInstances();
 								break;
 							case "d4":
-								strRet =  m_conc4.GetNumInstances();
+								lngInstances =  m_conc4.GetNumInstances();
 								break;
 							case "d5":
-								strRet =  m_conc5.GetNumInstances();
+								lngInstances =  m_conc5.GetNumInstances();
 								break;
 							case "d6":
-								strRet =  m_conc6.GetNumInstances();
+								lngInstances =  m_conc6.GetNumInstances();
 								break;
-							default:strRet=0;break;
+							default:lngInstances=0;break;
 						}
 						break;
 					default:
@@ -278,7 +278,7 @@ namespace fentefen
 						{
 							throw new Exception("Invalid LinkID");
 						}
-						strRet=strRet;
+						lngInstances=lngInstances;
 						break;
 				}
 				
@@ -288,7 +288,7 @@ namespace fentefen
 				FillMessageObject("zash_gsc_hrgsc_ : GetDataItemInstances(sLinkID = \""+sLinkID+"\", sDataItemName = \""+sDataItemName+"\")","ILBO0006",exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			return strRet;
+			return lngInstances;
 			
 		}
 		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
@@ -596,13 +596,13 @@ namespace fentefen
 						SetContextValue("ICT_GRID_CONTROL",strMultilineCtrl);
 					}
 					
-					IILBO objDummyILBO = objObjectBroker.GetScreenObject(strActivityName, strILBOName);
+					IILBO objParentILBO = objObjectBroker.GetScreenObject(strActivityName, strILBOName);
 					// The cast assumes the parent screen's control named by ICT_GRID_CONTROL is a
 					// Multiline; any other control type, or a null name, throws and is reported as
 					// ILBO0016.
-					Multiline objEdit = (Multiline)objDummyILBO.GetControl((string)GetContextValue("ICT_GRID_CONTROL"));
+					Multiline objGridControl = (Multiline)objParentILBO.GetControl((string)GetContextValue("ICT_GRID_CONTROL"));
 				
-					long lngInstances=objEdit.GetNumInstances();
+					long lngInstances=objGridControl.GetNumInstances();
 					
 					eltInformationInfo = xmlDom.CreateElement("ii");
 					nodeScreenInfo.AppendChild(eltInformationInfo);
@@ -631,7 +631,7 @@ namespace fentefen
 						    SetContextValue("ICT_HELPTASK_TYPE", "NOTHELP");
 							eltInformationInfo.SetAttribute("ttype","NOTHELP");
 						}
-						eltInformationInfo.SetAttribute("cr",(string)objEdit.GetContextValue("CCT_CURRENTROW"));
+						eltInformationInfo.SetAttribute("cr",(string)objGridControl.GetContextValue("CCT_CURRENTROW"));
 						// The total row count comes from the parent grid, not from this screen's
 						// own controls, which each hold a single value.
 						eltInformationInfo.SetAttribute("tr",lngInstances.ToString());
