@@ -873,7 +873,7 @@ namespace fentefen
 					    return base.BeginExecuteService(cb, reqState, oSrvcExecutor);
 					return oSrvcExecutor.BeginExecuteService(cb, reqState);
                 }
-                else if (this.iEDKEIExists) return base.BeginExecuteService(cb, reqState, (IServiceExecutor)null);
+                else if (this.iEDKEIExists) return base.BeginExecuteService(cb, reqState, null);
                 else throw new Exception("Invalid Service");
             }
             catch (Exception exception)

@@ -224,7 +224,7 @@ namespace fentefen
                         // The link subscription returns an instance id. Each SubscribeData call
                         // below must use that same id, so the six values travel with this
                         // particular launch of the target screen.
-                        iTskLnkInstanceID = iDataBroker.SubscribeLink("fentefen", (string)"ashempsearch_ui", "fentefen", (string)"zash_esc_hres_a", "337729");
+                        iTskLnkInstanceID = iDataBroker.SubscribeLink("fentefen", "ashempsearch_ui", "fentefen", "zash_esc_hres_a", "337729");
                         // The six subscriptions map the keys d1 to d6 onto instances 1 to 6 of the
                         // organisation tree control, one call per instance. Adding or removing a
                         // tree value means adding or removing a matching key here.
@@ -253,7 +253,7 @@ namespace fentefen
 
                         // This mirrors the organisation zoom above, but it targets the hierarchy
                         // tree screen and reads from the hierarchy tree control.
-                        iTskLnkInstanceID = iDataBroker.SubscribeLink("fentefen", (string)"ashempsearch_ui", "fentefen", (string)"zash_esc_hresas", "337728");
+                        iTskLnkInstanceID = iDataBroker.SubscribeLink("fentefen", "ashempsearch_ui", "fentefen", "zash_esc_hresas", "337728");
                         iDataBroker.SubscribeData(iTskLnkInstanceID, "d1", FlowAttribute.TargetDefault, false, "ashempsearch_ui", "mlhresc_asscohirtree", "1");
                         iDataBroker.SubscribeData(iTskLnkInstanceID, "d2", FlowAttribute.TargetDefault, false, "ashempsearch_ui", "mlhresc_asscohirtree", "2");
                         iDataBroker.SubscribeData(iTskLnkInstanceID, "d3", FlowAttribute.TargetDefault, false, "ashempsearch_ui", "mlhresc_asscohirtree", "3");

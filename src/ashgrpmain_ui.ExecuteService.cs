@@ -1261,7 +1261,7 @@ else if(sServiceName.ToLower() == "ash_grp_srinit")
 							return bRtnValue;
   }
 			else if(iEDKEIExists)
-				return base.ExecuteService((Ramco.VW.RT.Web.Core.IServiceExecutor)null,sServiceName);
+				return base.ExecuteService(null,sServiceName);
 			else
 				throw new System.Exception("Invalid Service");   
 		}

@@ -100,9 +100,7 @@ namespace fentefen
                     // LaunchScreenObject so the target screen receives its inputs.
                     case "ashmainsnhidd_alk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        // SubscribeLink returns the handle as an object. Convert.ToInt64 throws on
-                        // a value it cannot parse, and the catch block handles it.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvauthemch","empmvselauemmvchlst","336590"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvauthemch","empmvselauemmvchlst","336590");
                         // csou is optional here, but the same column "7" is mandatory in most
                         // other links. Column numbers refer to positions in
                         // mlhrashgrp_groupdisplaygrid, so reordering the grid changes what every
@@ -129,7 +127,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_blk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinemptags","perinemptagsui","337722"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinemptags","perinemptagsui","337722");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "employmentunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_emou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "8");
@@ -139,7 +137,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_elk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinempconfirprc","perinempconproc","337690"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","perinempconfirprc","perinempconproc","337690");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrhdrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -152,7 +150,7 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // Leave targets also take the hidden GUID and timestamp fields along with
                         // the date and time formats.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlapp","lvpstlappmmlvappz","2384"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlapp","lvpstlappmmlvappz","2384");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -166,7 +164,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_mlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnmgrdtl","empinmnmgrmmtnmgr","337726"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnmgrdtl","empinmnmgrmmtnmgr","337726");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // Column "7" is sent both as csou and as hhrouinstance1. The target
                         // receives the same value twice under two names.
@@ -180,7 +178,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_rlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstregelev","lvpstelevepselemp","5731"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstregelev","lvpstelevepselemp","5731");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -194,7 +192,7 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // Only the unit in column "7" is passed here, so the target works without
                         // row-specific data.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkempcrt","hrmseiblkempcrtui","337644"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkempcrt","hrmseiblkempcrtui","337644");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkempcrt","hrmseiblkempcrtui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
@@ -202,7 +200,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd_vlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinvwemphir","empinemphir","337290"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinvwemphir","empinemphir","337290");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "employee_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_orghry3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
@@ -216,7 +214,7 @@ namespace fentefen
                     // them together.
                     case "ashmainsnhidd2alk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214");
                         // Columns "7" and "8" are each sent twice, with different mandatory and
                         // optional flags. Each parameter keeps its own flag.
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -234,7 +232,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidd2vlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -251,7 +249,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddallk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlcas","lvpstlcasmmleavcas","336237"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstautlcas","lvpstlcasmmleavcas","336237");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "20");
@@ -261,7 +259,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddbplk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","movpromtrans","bulkpromtrans","337650"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","movpromtrans","bulkpromtrans","337650");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "employeeunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
@@ -272,7 +270,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddbslk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -288,7 +286,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddcdlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnctrtdtl","empinctrctmmtctrct","337725"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmtnctrtdtl","empinctrctmmtctrct","337725");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -300,7 +298,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddcelk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvchgrepr","empmvchgepselrepr","337715"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvchgrepr","empmvchgepselrepr","337715");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         // hhrouinstance is read from column "19" here but from column "22" in the
@@ -314,7 +312,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddcllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefcrelcal","lvdeflcalmmcalc","337707"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefcrelcal","lvdeflcalmmcalc","337707");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // hrcompnouid is read from column "21". The leave calendar links and the
                         // leave adjustment link use the same column.
@@ -327,7 +325,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddcolk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnauthectcdtls","compnselauthectc","336595"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnauthectcdtls","compnselauthectc","336595");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hhrempinfoouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -347,7 +345,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidde7lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnrecectcdtls","compnselectc","337689"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","compnrecectcdtls","compnselectc","337689");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_edit1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrcompenunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
@@ -375,28 +373,28 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // The hub links read column "4" of mlhrashgrp_hubdropdwngrid, not the
                         // group grid. They also queue no refresh on return.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsrehub","hrmsrehub","337501"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsrehub","hrmsrehub","337501");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmsrehub","hrmsrehub","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddeilk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmstmghbact","hrmstmghbui","337692"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmstmghbact","hrmstmghbui","337692");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmstmghbact","hrmstmghbui","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddeklk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbpyrldshbrd","pydsbpyrldshbrdadmin","337467"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbpyrldshbrd","pydsbpyrldshbrdadmin","337467");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("pydsbpyrldshbrd","pydsbpyrldshbrdadmin","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
                         break;
                     case "ashmainsnhiddellk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbintrfchub","pydsbintrfchubui","337477"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","pydsbintrfchub","pydsbintrfchubui","337477");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_hubdropdwngrid", "4");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("pydsbintrfchub","pydsbintrfchubui","fentefen","ashgrpmain_ui",sControlID);
                         performTask_result = true;
@@ -414,7 +412,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddeslk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstperladj","lvpstladjepselempa","337688"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstperladj","lvpstladjepselempa","337688");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -427,7 +425,7 @@ namespace fentefen
                     case "ashmainsnhiddetlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // hhrouinstance3 takes column "7", while hhrouinstance takes column "22".
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdedtemmp","tmscdemmpmmmpertsc","1392"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdedtemmp","tmscdemmpmmmpertsc","1392");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "22");
                         oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance3", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -441,7 +439,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddevlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstedtlses","lvpstlsesepselemp","337696"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstedtlses","lvpstlsesepselemp","337696");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         // Both OU parameters here are optional and read the same column "7". Only
@@ -456,7 +454,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddiblk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbempinf","hrmseiblkempinftnui","337652"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbempinf","hrmseiblkempinftnui","337652");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("hrmseiblkbempinf","hrmseiblkempinftnui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
@@ -464,7 +462,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddillk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","eirptletandrpt","eirptletrptui","337723"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","eirptletandrpt","eirptletrptui","337723");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         sTargetURL = oScreenObjectLauncher.LaunchScreenObject("eirptletandrpt","eirptletrptui","fentefen","ashgrpmain_ui",sControlID);
                         SetContextValue("ICT_POSTLINKTASK", "ashmainsnhiddewtr");
@@ -472,7 +470,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddimlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsmtmd","hrmsmtmd","337260"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmsmtmd","hrmsmtmd","337260");
                         // The calling screen name is taken from hdnhidden_04, the same field that
                         // other links send as an activity flag or name.
                         oDataBroker.SubscribeData(lLinkHandle, "callingscreenname_hdn", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
@@ -486,7 +484,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddl2lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstreqlcas","lvpstlcasmmlvcash","337714"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvpstreqlcas","lvpstlcasmmlvcash","337714");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -499,7 +497,7 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // This link sets no ICT_POSTLINKTASK, so the grid is not refreshed when
                         // the adjustment history screen returns.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvprovewajhs","lvproajhsmvadjhist","337706"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvprovewajhs","lvproajhsmvadjhist","337706");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
@@ -510,7 +508,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddlclk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefedtlcal","lvdeflcalepselcal","337708"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefedtlcal","lvdeflcalepselcal","337708");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hrcompnouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "21");
@@ -522,7 +520,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddmclk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvrecemch","empmvrecemmvchlst","337716"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empmvrecemch","empmvrecemmvchlst","337716");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "csouinstance", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "19");
                         oDataBroker.SubscribeData(lLinkHandle, "hhrouid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -534,7 +532,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddmllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdeflvmntnlvelg","lvdefmtlvelgmlvelg","11985"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdeflvmntnlvelg","lvdefmtlvelgmlvelg","11985");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         // The date format is passed as "dateformat". The same hdnhidden_01 value
                         // goes under other names elsewhere, so the name must match what each
@@ -547,7 +545,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddmrlk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmgrdtlempwse","empinmgepmmgepdtl","337710"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","empinmgrdtlempwse","empinmgepmmgepdtl","337710");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hhrouinstance1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hractivity_name", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
@@ -559,7 +557,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddrelk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdrcdesdb","tmscdesdbmaesftdbk","337727"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","tmscdrcdesdb","tmscdesdbmaesftdbk","337727");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hrdateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
                         oDataBroker.SubscribeData(lLinkHandle, "hrempunit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "15");
@@ -573,7 +571,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhidds2lk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","hrmseiblkbsepinf","hrmseiblkempsepdtui","337214");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_OPTIONAL_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flag", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_int1", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
@@ -590,7 +588,7 @@ namespace fentefen
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // The document viewer takes the employee code setup unit from column "14"
                         // and the employee OU from column "8".
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","view_attached_docume","vw_atta_doc","337000"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","view_attached_docume","vw_atta_doc","337000");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "date_format", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
                         oDataBroker.SubscribeData(lLinkHandle, "employee_code_setup_unit", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "14");
@@ -602,7 +600,7 @@ namespace fentefen
                         break;
                     case "ashmainsnhiddvllk":
                         oContextObject.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefvewlcal","lvdeflcalepselcalv","2482"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","lvdefvewlcal","lvdeflcalepselcalv","2482");
                         oDataBroker.SubscribeData(lLinkHandle, "csou", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");
                         oDataBroker.SubscribeData(lLinkHandle, "dateformat", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_01", "hdnhidden_01");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_activity_flg", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhidden_04", "hdnhidden_04");
@@ -629,7 +627,7 @@ namespace fentefen
                         // Opens the group search screen. It passes the search criterion's hidden
                         // code column and its displayed name, both taken from the same combo
                         // control.
-                        lLinkHandle = Convert.ToInt64(oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","fentefen","ashgrpsearch_ui","337682"));
+                        lLinkHandle = oDataBroker.SubscribeLink("fentefen","ashgrpmain_ui","fentefen","ashgrpsearch_ui","337682");
                         oDataBroker.SubscribeData(lLinkHandle, "hdn_grs_guid", FlowAttribute.FLOW_MANDATORY_IN, false, "ashgrpmain_ui", "hdnhrashgrp_hdnguid", "hdnhrashgrp_hdnguid");
                         // The third and fourth arguments name the control and the column within
                         // it. For a combo, the column is the hidden code, not the visible text.

@@ -37,7 +37,7 @@ namespace fentefen
 
                 // Every branch must call EndExecuteService before reading the OutMTD, so that
                 // GetLastOutMTD returns this call's output.
-                if (c_state.ServiceName.ToString() == "ash_gsc_srfet")
+                if (c_state.ServiceName == "ash_gsc_srfet")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
@@ -50,7 +50,7 @@ namespace fentefen
                         m_conTree.ProcessTree(ref htContextItems, sReturnOutMTD, c_state.ServiceName);
                     }
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhdn_g_")
+                else if (c_state.ServiceName == "ash_gsc_srhdn_g_")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
@@ -60,7 +60,7 @@ namespace fentefen
                         m_conTree.ProcessTree(ref htContextItems, sReturnOutMTD, c_state.ServiceName);
                     }
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhdn_gs")
+                else if (c_state.ServiceName == "ash_gsc_srhdn_gs")
                 {
 
                     // This service does not touch the tree, so only its result and OutMTD are
@@ -68,7 +68,7 @@ namespace fentefen
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrsc")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrsc")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
@@ -78,31 +78,31 @@ namespace fentefen
                         m_conTree.ProcessTree(ref htContextItems, sReturnOutMTD, c_state.ServiceName);
                     }
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrse")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrse")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrso")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrso")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrss")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrss")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrsu")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrsu")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srhrgrsy")
+                else if (c_state.ServiceName == "ash_gsc_srhrgrsy")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
@@ -112,13 +112,13 @@ namespace fentefen
                         m_conTree.ProcessTree(ref htContextItems, sReturnOutMTD, c_state.ServiceName);
                     }
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srinit")
+                else if (c_state.ServiceName == "ash_gsc_srinit")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);
                     sReturnOutMTD = oExecutor.GetLastOutMTD();
                 }
-                else if (c_state.ServiceName.ToString() == "ash_gsc_srtvwgr_")
+                else if (c_state.ServiceName == "ash_gsc_srtvwgr_")
                 {
 
                     bSucceeded = oExecutor.EndExecuteService(ar);

@@ -190,7 +190,7 @@ namespace fentefen
 					// a second one.
 					if(nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ii") == null)
 					{
-						eleInsertInstruction = (XmlElement)nodeScreenInfo.OwnerDocument.CreateElement("ii"); 
+						eleInsertInstruction = nodeScreenInfo.OwnerDocument.CreateElement("ii"); 
 						nodeScreenInfo.AppendChild(eleInsertInstruction);
 					}
 					else
@@ -416,10 +416,10 @@ namespace fentefen
 		{
 		  // Marks a tab as dirty in the response, at most once per tab name. Creating "dtabs"
 		  // needs trpi/scri/ii to exist already.
-		  XmlElement eleInfoItems = (XmlElement)xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+		  XmlElement eleInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
 		  // The eltDTabs argument is always replaced by a document-wide search. Any "dtabs"
 		  // already in the document is reused, wherever it sits.
-		  eltDTabs = (XmlElement)xmlDom.SelectSingleNode("//dtabs") as XmlElement;
+		  eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
 		  if (eltDTabs == null)
 		  {
 			eltDTabs = xmlDom.CreateElement("dtabs");
@@ -427,7 +427,7 @@ namespace fentefen
 		  }
 		  // The tab name goes straight into the XPath, so calling twice with the same name leaves
 		  // one "t" entry.
-		  XmlElement eltDTabItem = (XmlElement)xmlDom.SelectSingleNode("//dtabs/t[@n='" + tabName + "']") as XmlElement;
+		  XmlElement eltDTabItem = xmlDom.SelectSingleNode("//dtabs/t[@n='" + tabName + "']") as XmlElement;
 		  if (eltDTabItem == null)
 		  {
 			eltDTabItem = xmlDom.CreateElement("t");
@@ -450,7 +450,7 @@ namespace fentefen
 				// call reuses the first element.
 				if(nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ci") == null)
 				{
-					eleControlDom = (XmlElement)nodeScreenInfo.OwnerDocument.CreateElement("ci"); 
+					eleControlDom = nodeScreenInfo.OwnerDocument.CreateElement("ci"); 
 					nodeScreenInfo.AppendChild(eleControlDom);
 				}
 				else

@@ -206,17 +206,17 @@ internal class zash_esc_hres_a : IILBO, IContext
                 switch (sDataItemName)
                 {
                 case "d1":
-                    return Convert.ToString(m_conc1.GetControlValue("v1"));
+                    return m_conc1.GetControlValue("v1");
                 case "d2":
-                    return Convert.ToString(m_conc2.GetControlValue("v2"));
+                    return m_conc2.GetControlValue("v2");
                 case "d3":
-                    return Convert.ToString(m_conc3.GetControlValue("v3"));
+                    return m_conc3.GetControlValue("v3");
                 case "d4":
-                    return Convert.ToString(m_conc4.GetControlValue("v4"));
+                    return m_conc4.GetControlValue("v4");
                 case "d5":
-                    return Convert.ToString(m_conc5.GetControlValue("v5"));
+                    return m_conc5.GetControlValue("v5");
                 case "d6":
-                    return Convert.ToString(m_conc6.GetControlValue("v6"));
+                    return m_conc6.GetControlValue("v6");
                 }
                 break;
 			default:

@@ -144,7 +144,7 @@ namespace fentefen
 						return m_conrvwrt_lctxt_ou;
 				}
 				// An unknown ID returns null here. GetControl turns that null into an exception.
-				return (IControl) null;
+				return null;
 			}
 			catch(System.Exception G)
 			{
@@ -158,7 +158,7 @@ namespace fentefen
 			try
 			{
 				IControl objIControl = GetControlX(controlID);
-				if (objIControl != (IControl) null)
+				if (objIControl != null)
 				{
 					return objIControl;
 				}
@@ -318,7 +318,7 @@ namespace fentefen
 		{
 			try
 			{
-				return (IGlobalVariable) null;
+				return null;
 			}
 			catch(System.Exception G)
 			{
