@@ -32,10 +32,9 @@ namespace fentefen {
 			pContextObject = pSessionManager.GetContextObject();
 			// The base pre-task step runs before any task-specific work. The context value, the
 			// data subscriptions and the traversal are only set once it has passed.
-			bool bSuccess = base.PreTaskExecution(reqState);
 			// When the pre-task step fails, the request ends at once through
 			// SetAsyncException(null). No service is called and no screen is launched.
-			if (!bSuccess) {
+			if (!base.PreTaskExecution(reqState)) {
 				return pSessionManager.SetAsyncException(null);
 			}
 		// Task names are matched exactly, including case. A task name not listed here goes to the

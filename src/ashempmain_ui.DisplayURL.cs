@@ -70,7 +70,7 @@ namespace fentefen
             {
                 // A null sTabName throws here, so it is reported under ILBO0018 like any other
                 // failure.
-                string tabName = sTabName.ToLower();
+                sTabName.ToLower();
 
                 // An empty tab name means the main page, which has a fixed file name.
                 if (sTabName == string.Empty)

@@ -679,11 +679,9 @@ namespace fentefen
         /// </summary>
         public override bool EndPreProcess3(IAsyncResult ar)
         {
-            bool bReturn = false;
             try
             {               
-                bReturn = EndExecuteService(ar);
-                return bReturn;
+                return EndExecuteService(ar);
             }
             catch (Exception ex)
             {

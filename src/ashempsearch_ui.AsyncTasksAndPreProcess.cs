@@ -47,8 +47,7 @@ namespace fentefen
 
                 // The pre-task check runs before any task is dispatched. If it fails, an async
                 // exception result is returned and no service or screen is started.
-                bool validate = base.PreTaskExecution(reqState);
-                if (validate == false)
+                if (!base.PreTaskExecution(reqState))
                 {
                     return sm.SetAsyncException(null);
                 }
@@ -637,12 +636,9 @@ namespace fentefen
 
         public override bool EndPreProcess3(IAsyncResult ar)
         {
-            bool iEndPreProc3ExecuteSvcRet = false;
             try
             {
-                iEndPreProc3ExecuteSvcRet = this.EndExecuteService(ar);
-
-                return iEndPreProc3ExecuteSvcRet;
+                return this.EndExecuteService(ar);
             }
             #region Catch
             catch (Exception ex)

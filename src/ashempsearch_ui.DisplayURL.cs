@@ -43,8 +43,6 @@ namespace fentefen
 
 		private void ObsoleteGetTaskData ( string sTabName, string sTaskName, XmlNode nodeScreenInfo )
 		{
-			string m_sExecutionStatus = string.Empty;
-			XmlDocument	xmlOutDoc = new XmlDocument();
 			try
 			{
 				ISessionManager ism = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];

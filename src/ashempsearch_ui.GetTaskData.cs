@@ -25,8 +25,6 @@ namespace fentefen
 		/// </summary>
 		public override void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
 		{
-			string sModifiers = string.Empty;
-			XmlDocument oXMLOutput = new XmlDocument();
 			try
 			{
 

@@ -35,11 +35,9 @@ oSOL = oSessionManager.GetScreenObjectLauncher();
 oME = oSessionManager.GetMessageObject();
 oRMN = oSessionManager.GetReportManager();
 oContext = oSessionManager.GetContextObject();
-bool bReturn;
 // PreTaskExecution acts as a gate. When it returns false, no task-specific work runs at all, and
 // the call is ended as an async exception with a null exception object.
-bReturn = base.PreTaskExecution(reqState);
-if(!bReturn)
+if(!base.PreTaskExecution(reqState))
 {
 return oSessionManager.SetAsyncException(null); 
 }

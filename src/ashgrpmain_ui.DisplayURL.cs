@@ -43,7 +43,6 @@ namespace fentefen
 		#region Task Function
         private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
         {
-            XmlDocument xmlScreenInfoDocument = new XmlDocument();
             try
             {
 				ISessionManager objSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];

@@ -424,11 +424,9 @@ namespace fentefen
             /*EndPreProcess3() used to fires EEE Api for logic execution or request server information.
               Returns a Boolean value indicating the success/failure status. Take appropriate action(s) 
               based on the return value from BeginPreProcess3().*/
-            bool bResult = false;
             try
             {
-                bResult = this.EndExecuteService(ar);
-                return bResult;
+                return this.EndExecuteService(ar);
             }
             catch (System.Exception objException)
             {

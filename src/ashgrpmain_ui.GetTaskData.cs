@@ -22,9 +22,6 @@ namespace fentefen
 		/// </summary>
 		public  override  void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{
-			var _sTagName = string.Empty;
-			var xmlDocResult = new XmlDocument();
-
 			try
 			{
 				// Only the exact string "1" selects the inline path. The value is read with an "as

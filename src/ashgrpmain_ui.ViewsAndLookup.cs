@@ -204,8 +204,7 @@ namespace fentefen {
                 // Matching ignores case because the ID is lowercased first, so every case label
                 // below must be written in lowercase. The base class receives the ID as it was
                 // passed in, not the lowercased copy.
-                string sName = sControlID.ToLower();
-                switch (sName) {
+                switch (sControlID.ToLower()) {
                     case "cmbhrashgrp_process":
                         return m_concmbhrashgrp_process;
                     case "cmbhrashgrp_searchcriteria":

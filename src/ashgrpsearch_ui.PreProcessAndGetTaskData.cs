@@ -92,11 +92,9 @@ namespace fentefen
 		/// </summary>
 		public override bool EndPreProcess3(IAsyncResult ar)
 		{
-			bool blContinue = false;
 			try
 			{
-				blContinue = this.EndExecuteService(ar);
-				return blContinue;
+				return this.EndExecuteService(ar);
 			}
 			catch (System.Exception ex)
 			{
@@ -168,8 +166,6 @@ namespace fentefen
 		/*Gets the ScreenInfo for the task*/        
 		public override void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{ 
-			string tstDBColumn  = string.Empty;
-			XmlDocument xmlDoc = new XmlDocument();
 			string strINLTabID = string.Empty ;
 			try
 			{
@@ -438,8 +434,6 @@ namespace fentefen
 		//For GetTask data without Node structure
 		private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{ 
-			string tstDBColumn  = string.Empty;
-			XmlDocument xmlDoc = new XmlDocument();
 			try
 			{
 				ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];

@@ -463,11 +463,9 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     public bool PreProcess3()
     {
-        bool bSuccess = false;
 		try
 		{
-            bSuccess = true;
-            return bSuccess;
+            return true;
 		}
 		catch (Exception e)
 		{
@@ -655,9 +653,6 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
     {
-        string retXml = string.Empty;
-        XmlDocument xmlDom = new XmlDocument();
-
         try
         {
             // The comparison is ordinal, so only the exact string "1" selects this path. A missing
@@ -736,8 +731,6 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
     {
-        string retXml = string.Empty;
-        XmlDocument xmlDom = new XmlDocument();
         try
         {
             ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];

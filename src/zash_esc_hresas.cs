@@ -453,11 +453,9 @@ namespace fentefen
 
 		public bool PreProcess3()
 		{
-			bool blnRetVal = false;
 			try
 			{
-				blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(System.Exception G)
 			{
@@ -638,9 +636,6 @@ namespace fentefen
 
 		public void GetTaskData(string sTabName,  string sTaskName,  XmlNode nodeScreenInfo)
 		{
-			string strData = string.Empty;
-			System.Xml.XmlDocument xmlDom = new System.Xml.XmlDocument();
-
 			try
 			{
 				// Ordinal comparison with "1". A missing or null flag is not equal, so it takes
@@ -717,9 +712,6 @@ namespace fentefen
 
 		private void ObsoleteGetTaskData(string sTabName,  string sTaskName,  XmlNode nodeScreenInfo)
 		{
-			string strData = string.Empty;
-			System.Xml.XmlDocument xmlDom = new System.Xml.XmlDocument();
-
 			try
 			{
 				ISessionManager objISessionManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];

@@ -498,11 +498,9 @@ namespace fentefen
 		{
 			//This method will be called from API_ILBOPreProcess_3 event 
 			//of Screen class file.
-			bool blnRetVal=false;
 			try
 			{
-				blnRetVal=true;
-				return blnRetVal;
+				return true;
 				
 			}
 			catch(Exception exc)
