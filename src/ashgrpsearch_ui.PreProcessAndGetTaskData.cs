@@ -204,7 +204,6 @@ namespace fentefen
 						// Renders the header controls as drop-down XML and then appends the tree
 						// data. Tree data is added after the controls, into nodeScreenInfo.
 						case "ashmaincrhdn_g_lk":					
-							//Start - 2.0.2.2 Changes
 							m_conchkhrgrs_grpmakecriteriapublic.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_businessunit.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_country.RenderAsXML(RenderType.DropDown,eleControlDom);
@@ -240,11 +239,9 @@ namespace fentefen
 							m_contxttvwgrs_orghier_treenodeid.RenderAsXML(RenderType.DropDown,eleControlDom);
 							
 							m_conTree.GetTaskData_Tree(ref htContextItems,strINLTabID, sTaskName, ref nodeScreenInfo);
-							//End -  2.0.2.2 Changes
 							break;
 						// Renders the same controls as ashmaincrhdn_g_lk but sends no tree data.
 						case "ashmaincrhdn_gslk":					
-							//Start - 2.0.2.2 Changes
 							m_conchkhrgrs_grpmakecriteriapublic.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_businessunit.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_country.RenderAsXML(RenderType.DropDown,eleControlDom);
@@ -281,7 +278,6 @@ namespace fentefen
 							m_contxthrgrs_grpremarks.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_contxthrgrs_grpsearchcriterianame.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_contxttvwgrs_orghier_treenodeid.RenderAsXML(RenderType.DropDown,eleControlDom);
-							//End -  2.0.2.2 Changes
 							break;
 						// Tasks with an empty case still reach base.GetTaskData below, so only the
 						// base data is sent for them.
