@@ -18,7 +18,6 @@ namespace fentefen.tests
             foreach (bool async in new[] { false, true })
             {
                 var host = new Host();
-                var hub = (CILBO)host.Screen(Hub);
                 host.Post(Hub, "hdnhrashemp_hdnguid", "G1");
                 Assert.True(host.Load(Hub, async));
                 Assert.Equal(new[] { "ash_emp_srinit", "ash_emp_srfet" }, host.Session.Requests.Select(r => r.Service));

@@ -13,8 +13,7 @@ namespace fentefen.tests
         static Host Loaded(bool async)
         {
             var host = new Host();
-            var hub = (CILBO)host.Screen(Hub);
-            hub.SetDataItem("0", "hidden_01", 1, "dd/mm/yyyy");
+            host.Screen(Hub).SetDataItem("0", "hidden_01", 1, "dd/mm/yyyy");
             Assert.True(host.Load(Hub, async));
             return host;
         }

@@ -28,7 +28,6 @@ namespace fentefen.tests
             foreach (bool async in new[] { false, true })
             {
                 var host = new Host();
-                var screen = (CILBO)host.Screen(Screen);
                 PostXml(host, Tree);
                 Assert.True(host.Load(Screen, async));
                 Assert.Equal(new[] { "ash_gsc_srinit", "ash_gsc_srfet" }, host.Session.Requests.Select(r => r.Service));
