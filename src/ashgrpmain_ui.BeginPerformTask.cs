@@ -132,7 +132,7 @@ return oSOL.BeginLaunchScreenObject(cb, reqState);
 case "ashmainsnhidd_llk":
 	oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 	// Along with the usual date-format and time-format fields, this link sends the screen's hidden
-	// guid and timestamp fields. csouinstance here reads column "20", while the akk-style movement
+	// guid and timestamp fields. csouinstance here reads column "20", while the ashmainsnhidd_alk
 	// link above reads it from column "19".
 	lLinkHandle = oDB.SubscribeLink("fentefen","ashgrpmain_ui", "lvpstautlapp", "lvpstlappmmlvappz","2384");
 	oDB.SubscribeData(lLinkHandle,"csou", FlowAttribute.flowInOut, false,"ashgrpmain_ui", "mlhrashgrp_groupdisplaygrid", "7");

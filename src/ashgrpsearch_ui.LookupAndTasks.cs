@@ -259,8 +259,8 @@ namespace fentefen
                     // Each matched item returns at once, so only one control is written per call.
                     case "337682":
                         {
-                            // The incoming "csou" value is written into the layout context OU
-                            // control.
+                            // The incoming "csou" value is written into the launching OU control
+                            // that GetContextValue reads as ICT_LAUNCHINGOU.
                             if (sDataItemName == "csou")
                             {
                                 m_conrvwrt_lctxt_ou.SetControlValue("rvwrt_lctxt_ou", sValue, 0);
