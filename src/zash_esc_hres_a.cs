@@ -177,9 +177,9 @@ internal class zash_esc_hres_a : IILBO, IContext
 	{
 		try
 		{
-			IControl m_objControl = GetControlX(controlID);
-			if (m_objControl != null)
-				return m_objControl;
+			IControl objControl = GetControlX(controlID);
+			if (objControl != null)
+				return objControl;
 
 			throw new Exception("Invalid ControlID");
 		}
@@ -206,17 +206,17 @@ internal class zash_esc_hres_a : IILBO, IContext
                 switch (sDataItemName)
                 {
                 case "d1":
-                    return Convert.ToString(m_conc1.GetControlValue("v1"));
+                    return m_conc1.GetControlValue("v1");
                 case "d2":
-                    return Convert.ToString(m_conc2.GetControlValue("v2"));
+                    return m_conc2.GetControlValue("v2");
                 case "d3":
-                    return Convert.ToString(m_conc3.GetControlValue("v3"));
+                    return m_conc3.GetControlValue("v3");
                 case "d4":
-                    return Convert.ToString(m_conc4.GetControlValue("v4"));
+                    return m_conc4.GetControlValue("v4");
                 case "d5":
-                    return Convert.ToString(m_conc5.GetControlValue("v5"));
+                    return m_conc5.GetControlValue("v5");
                 case "d6":
-                    return Convert.ToString(m_conc6.GetControlValue("v6"));
+                    return m_conc6.GetControlValue("v6");
                 }
                 break;
 			default:
@@ -390,30 +390,30 @@ internal class zash_esc_hres_a : IILBO, IContext
 
             // The first child of the screen info node holds one entry per control, each named by
             // its "n" attribute.
-            XmlNode nodeInfoItems = nodeScreenInfo.ChildNodes[0];
+            XmlNode nodeAllControls = nodeScreenInfo.ChildNodes[0];
 
-            for (int infoItemIndex = 0; infoItemIndex < nodeInfoItems.ChildNodes.Count; infoItemIndex++)
+            for (int controlIndex = 0; controlIndex < nodeAllControls.ChildNodes.Count; controlIndex++)
             {
-                XmlNode nodeInfoItem = nodeInfoItems.ChildNodes[infoItemIndex];
-                switch (nodeInfoItem.Attributes["n"].Value)
+                XmlNode nodeEachControl = nodeAllControls.ChildNodes[controlIndex];
+                switch (nodeEachControl.Attributes["n"].Value)
                 {
                 case "c1":
-                    m_conc1.UpdateControlData(nodeInfoItem);
+                    m_conc1.UpdateControlData(nodeEachControl);
                     break;
                 case "c2":
-                    m_conc2.UpdateControlData(nodeInfoItem);
+                    m_conc2.UpdateControlData(nodeEachControl);
                     break;
                 case "c3":
-                    m_conc3.UpdateControlData(nodeInfoItem);
+                    m_conc3.UpdateControlData(nodeEachControl);
                     break;
                 case "c4":
-                    m_conc4.UpdateControlData(nodeInfoItem);
+                    m_conc4.UpdateControlData(nodeEachControl);
                     break;
                 case "c5":
-                    m_conc5.UpdateControlData(nodeInfoItem);
+                    m_conc5.UpdateControlData(nodeEachControl);
                     break;
                 case "c6":
-                    m_conc6.UpdateControlData(nodeInfoItem);
+                    m_conc6.UpdateControlData(nodeEachControl);
                     break;
                 default:
                     // Entries are applied in order, so controls handled before a bad name keep
@@ -463,11 +463,9 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     public bool PreProcess3()
     {
-        bool bSuccess = false;
 		try
 		{
-            bSuccess = true;
-            return bSuccess;
+            return true;
 		}
 		catch (Exception e)
 		{
@@ -655,9 +653,6 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
     {
-        string retXml = string.Empty;
-        XmlDocument xmlDom = new XmlDocument();
-
         try
         {
             // The comparison is ordinal, so only the exact string "1" selects this path. A missing
@@ -669,7 +664,7 @@ internal class zash_esc_hres_a : IILBO, IContext
 
                 XmlDocument objXMLDoc = nodeScreenInfo.OwnerDocument;
                 XmlElement objChangeInfoElement = null;
-                XmlElement objScreenInfoElement = null;
+                XmlElement objInfoItemsElement = null;
 
                 // Reuses existing ci and ii nodes so that repeated calls do not add duplicates to
                 // the response.
@@ -685,12 +680,12 @@ internal class zash_esc_hres_a : IILBO, IContext
 
                 if (objXMLDoc.SelectSingleNode("trpi/scri/ii") == null)
                 {
-                    objScreenInfoElement = objXMLDoc.CreateElement("ii");
-                    nodeScreenInfo.AppendChild(objScreenInfoElement);
+                    objInfoItemsElement = objXMLDoc.CreateElement("ii");
+                    nodeScreenInfo.AppendChild(objInfoItemsElement);
                 }
                 else
                 {
-                    objScreenInfoElement = objXMLDoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
+                    objInfoItemsElement = objXMLDoc.SelectSingleNode("trpi/scri/ii") as XmlElement;
                 }
 
                 
@@ -714,13 +709,13 @@ internal class zash_esc_hres_a : IILBO, IContext
     /// </summary>
     private void AddDirtyTab(XmlDocument xmlDom, XmlElement eltDTabs, string tabName)
     {
-        XmlElement scriEle = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+        XmlElement eltInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
 
         eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
         if (eltDTabs == null)
         {
             eltDTabs = xmlDom.CreateElement("dtabs");
-            scriEle.AppendChild(eltDTabs);
+            eltInfoItems.AppendChild(eltDTabs);
         }
 
         // Adds a tab at most once. A tab name already listed under dtabs is left as is.
@@ -736,8 +731,6 @@ internal class zash_esc_hres_a : IILBO, IContext
 
     private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
     {
-        string retXml = string.Empty;
-        XmlDocument xmlDom = new XmlDocument();
         try
         {
             ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];

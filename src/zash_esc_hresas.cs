@@ -144,7 +144,7 @@ namespace fentefen
 						return m_conrvwrt_lctxt_ou;
 				}
 				// An unknown ID returns null here. GetControl turns that null into an exception.
-				return (IControl) null;
+				return null;
 			}
 			catch(System.Exception G)
 			{
@@ -158,7 +158,7 @@ namespace fentefen
 			try
 			{
 				IControl objIControl = GetControlX(controlID);
-				if (objIControl != (IControl) null)
+				if (objIControl != null)
 				{
 					return objIControl;
 				}
@@ -318,7 +318,7 @@ namespace fentefen
 		{
 			try
 			{
-				return (IGlobalVariable) null;
+				return null;
 			}
 			catch(System.Exception G)
 			{
@@ -360,7 +360,7 @@ namespace fentefen
 				System.Xml.XmlNode ControlsNode;
 				ISessionManager objISessionManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
 				IContext objIContext = objISessionManager.GetContextObject();
-				string strUserMode = (string)objIContext.GetContextValue("SCT_CURRENT_TASK");
+				string strTaskName = (string)objIContext.GetContextValue("SCT_CURRENT_TASK");
 				sTabName.ToLower();
 				switch(sTabName)
 				{
@@ -453,11 +453,9 @@ namespace fentefen
 
 		public bool PreProcess3()
 		{
-			bool blnRetVal = false;
 			try
 			{
-				blnRetVal = true;
-				return blnRetVal;
+				return true;
 			}
 			catch(System.Exception G)
 			{
@@ -638,9 +636,6 @@ namespace fentefen
 
 		public void GetTaskData(string sTabName,  string sTaskName,  XmlNode nodeScreenInfo)
 		{
-			string strData = string.Empty;
-			System.Xml.XmlDocument xmlDom = new System.Xml.XmlDocument();
-
 			try
 			{
 				// Ordinal comparison with "1". A missing or null flag is not equal, so it takes
@@ -717,9 +712,6 @@ namespace fentefen
 
 		private void ObsoleteGetTaskData(string sTabName,  string sTaskName,  XmlNode nodeScreenInfo)
 		{
-			string strData = string.Empty;
-			System.Xml.XmlDocument xmlDom = new System.Xml.XmlDocument();
-
 			try
 			{
 				ISessionManager objISessionManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];

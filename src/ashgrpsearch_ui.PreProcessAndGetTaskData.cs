@@ -92,11 +92,9 @@ namespace fentefen
 		/// </summary>
 		public override bool EndPreProcess3(IAsyncResult ar)
 		{
-			bool blContinue = false;
 			try
 			{
-				blContinue = this.EndExecuteService(ar);
-				return blContinue;
+				return this.EndExecuteService(ar);
 			}
 			catch (System.Exception ex)
 			{
@@ -168,8 +166,6 @@ namespace fentefen
 		/*Gets the ScreenInfo for the task*/        
 		public override void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{ 
-			string tstDBColumn  = string.Empty;
-			XmlDocument xmlDoc = new XmlDocument();
 			string strINLTabID = string.Empty ;
 			try
 			{
@@ -181,16 +177,16 @@ namespace fentefen
 					object objContextObject =  objSessionMgr.GetContextObject();
 					XmlDocument domInfo = nodeScreenInfo.OwnerDocument;
 					XmlElement eleControlDom = null;
-					XmlElement eleLayoutCtrlIDrInfo = null;
+					XmlElement eleLayoutCtrlInfo = null;
 					
 					eleControlDom = GetControlInfoElement(domInfo, nodeScreenInfo);
-					eleLayoutCtrlIDrInfo = GetLayoutControlInfoElement(domInfo, nodeScreenInfo);
+					eleLayoutCtrlInfo = GetLayoutControlInfoElement(domInfo, nodeScreenInfo);
 					XmlElement eleInsertInstruction = null;
 					// Reuses an existing "ii" instruction element, so repeated calls never append
 					// a second one.
 					if(nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ii") == null)
 					{
-						eleInsertInstruction = (XmlElement)nodeScreenInfo.OwnerDocument.CreateElement("ii"); 
+						eleInsertInstruction = nodeScreenInfo.OwnerDocument.CreateElement("ii"); 
 						nodeScreenInfo.AppendChild(eleInsertInstruction);
 					}
 					else
@@ -208,7 +204,6 @@ namespace fentefen
 						// Renders the header controls as drop-down XML and then appends the tree
 						// data. Tree data is added after the controls, into nodeScreenInfo.
 						case "ashmaincrhdn_g_lk":					
-							//Start - 2.0.2.2 Changes
 							m_conchkhrgrs_grpmakecriteriapublic.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_businessunit.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_country.RenderAsXML(RenderType.DropDown,eleControlDom);
@@ -244,11 +239,9 @@ namespace fentefen
 							m_contxttvwgrs_orghier_treenodeid.RenderAsXML(RenderType.DropDown,eleControlDom);
 							
 							m_conTree.GetTaskData_Tree(ref htContextItems,strINLTabID, sTaskName, ref nodeScreenInfo);
-							//End -  2.0.2.2 Changes
 							break;
 						// Renders the same controls as ashmaincrhdn_g_lk but sends no tree data.
 						case "ashmaincrhdn_gslk":					
-							//Start - 2.0.2.2 Changes
 							m_conchkhrgrs_grpmakecriteriapublic.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_businessunit.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_concmbhrgrs_country.RenderAsXML(RenderType.DropDown,eleControlDom);
@@ -285,7 +278,6 @@ namespace fentefen
 							m_contxthrgrs_grpremarks.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_contxthrgrs_grpsearchcriterianame.RenderAsXML(RenderType.DropDown,eleControlDom);
 							m_contxttvwgrs_orghier_treenodeid.RenderAsXML(RenderType.DropDown,eleControlDom);
-							//End -  2.0.2.2 Changes
 							break;
 						// Tasks with an empty case still reach base.GetTaskData below, so only the
 						// base data is sent for them.
@@ -416,18 +408,18 @@ namespace fentefen
 		{
 		  // Marks a tab as dirty in the response, at most once per tab name. Creating "dtabs"
 		  // needs trpi/scri/ii to exist already.
-		  XmlElement eleControl = (XmlElement)xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
+		  XmlElement eleInfoItems = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;
 		  // The eltDTabs argument is always replaced by a document-wide search. Any "dtabs"
 		  // already in the document is reused, wherever it sits.
-		  eltDTabs = (XmlElement)xmlDom.SelectSingleNode("//dtabs") as XmlElement;
+		  eltDTabs = xmlDom.SelectSingleNode("//dtabs") as XmlElement;
 		  if (eltDTabs == null)
 		  {
 			eltDTabs = xmlDom.CreateElement("dtabs");
-			eleControl.AppendChild(eltDTabs);
+			eleInfoItems.AppendChild(eltDTabs);
 		  }
 		  // The tab name goes straight into the XPath, so calling twice with the same name leaves
 		  // one "t" entry.
-		  XmlElement eltDTabItem = (XmlElement)xmlDom.SelectSingleNode("//dtabs/t[@n='" + tabName + "']") as XmlElement;
+		  XmlElement eltDTabItem = xmlDom.SelectSingleNode("//dtabs/t[@n='" + tabName + "']") as XmlElement;
 		  if (eltDTabItem == null)
 		  {
 			eltDTabItem = xmlDom.CreateElement("t");
@@ -438,8 +430,6 @@ namespace fentefen
 		//For GetTask data without Node structure
 		private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{ 
-			string tstDBColumn  = string.Empty;
-			XmlDocument xmlDoc = new XmlDocument();
 			try
 			{
 				ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
@@ -450,7 +440,7 @@ namespace fentefen
 				// call reuses the first element.
 				if(nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ci") == null)
 				{
-					eleControlDom = (XmlElement)nodeScreenInfo.OwnerDocument.CreateElement("ci"); 
+					eleControlDom = nodeScreenInfo.OwnerDocument.CreateElement("ci"); 
 					nodeScreenInfo.AppendChild(eleControlDom);
 				}
 				else
